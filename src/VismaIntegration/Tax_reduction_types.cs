@@ -1,0 +1,101 @@
+using System;
+using System.Linq.Expressions;
+
+namespace VismaIntegration
+{
+    using VismaIntegration;
+
+    /// <summary>
+    /// Read-only lookup of work types: none of its properties has a setter.
+    /// </summary>
+    [AdkTableName("HusArbTyper")]
+    public class Tax_reduction_types : AdkBaseTable
+    {
+        [AdkFieldIndex(0)]
+        [AdkFieldName("ID")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(4)]
+        [AdkAlias("Id")]
+        [AdkLabelText("Id")]
+        public string Id
+        {
+            get { return GetAsString(0); }
+        }
+
+        [AdkFieldIndex(1)]
+        [AdkFieldName("NAMN")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(60)]
+        [AdkAlias("Namn")]
+        [AdkLabelText("Namn")]
+        public string Name
+        {
+            get { return GetAsString(1); }
+        }
+
+        [AdkFieldIndex(2)]
+        [AdkFieldName("TYP")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(1)]
+        [AdkAlias("Typ")]
+        [AdkLabelText("Typ")]
+        public string Type
+        {
+            get { return GetAsString(2); }
+        }
+
+        [AdkFieldIndex(3)]
+        [AdkFieldName("SUBTYP")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(1)]
+        [AdkAlias("SubTyp")]
+        [AdkLabelText("SubTyp")]
+        public string Subtype
+        {
+            get { return GetAsString(3); }
+        }
+
+        [AdkFieldIndex(4)]
+        [AdkFieldName("AKTIV")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(1)]
+        [AdkAlias("Aktiv")]
+        [AdkLabelText("Aktiv")]
+        public bool Active
+        {
+            // Stored as a one-character field and exposed as a bool.
+            get { return GetAsBool(4); }
+        }
+
+        [AdkFieldIndex(5)]
+        [AdkFieldName("SKVNAMN")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(60)]
+        [AdkAlias("SkvNamn")]
+        [AdkLabelText("SkvNamn")]
+        public string Taxname
+        {
+            get { return GetAsString(5); }
+        }
+
+        /// <summary>
+        /// Six positions with 2 decimals, so the largest value that fits is 9999.99.
+        /// </summary>
+        [AdkFieldIndex(6)]
+        [AdkFieldName("SCHAB_PROC")]
+        [AdkTableName("HusArbTyper")]
+        [AdkFieldLength(6)]
+        [AdkFieldDecimals(2)]
+        [AdkAlias("Procent")]
+        [AdkLabelText("Procent")]
+        public decimal Schab_proc
+        {
+            get { return GetAsDecimal(6); }
+        }
+
+        /// <summary>
+        /// Base table id 83.
+        /// </summary>
+        public Tax_reduction_types() : base(83){}
+    }
+}

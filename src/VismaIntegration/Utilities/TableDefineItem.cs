@@ -1,0 +1,19 @@
+using VismaIntegration.Constants;
+
+namespace VismaIntegration.Utilities
+{
+    /// <summary>
+    /// Plain holder for one table's naming and id settings; nothing here validates or links the
+    /// values.
+    /// </summary>
+    public class TableDefineItem
+    {
+        public string TableName { get; set; }
+        public string TableNameConstant { get; set; }
+        public int TableDbId { get; set; }
+        public string FieldConstantPrefix { get; set; }
+        public string RowsTableNameConstant { get; set; }
+        public string SqlTableName { get; set; }
+        public string ErrorTableNameConstant { get; set; }
+    }
+}
