@@ -145,8 +145,8 @@ namespace PelbeTix.DataModels.Admin
             Disposable_in_stock = Quantity_in_stock+Ordered_quantity-Quantity_reserved;
             Bar_code = DataRowHelper.AsString(dr, "Bar_code");
             // The false argument is passed only for columns that may be absent from the row.
-            Package_bar_code = DataRowHelper.AsString(dr, "Package_bar_code",false);
-            Pallet_bar_code = DataRowHelper.AsString(dr, "Pallet_bar_code",false);
+            Package_bar_code = DataRowHelper.AsString(dr, "Package_barcode",false);
+            Pallet_bar_code = DataRowHelper.AsString(dr, "Pallet_barcode",false);
             // Read as nullable ints and stored in double? properties, so the package and pallet
             // counts stay whole numbers.
             Items_in_package = DataRowHelper.AsNullableInt(dr, "Items_in_package", false);

@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace Prinerio.DataModels.SQLite
 {
-    [SQLite.Table("article")]
+    [Table("article")]
     public class Article
     {
         /// <summary>
