@@ -25,7 +25,8 @@ namespace SqlServerStandIn
                     conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = DbPath, Mode = SqliteOpenMode.ReadWrite, Pooling = false }.ToString());
                     conn.Open();
                     using var cmd = conn.CreateCommand();
-                    cmd.CommandText = "PRAGMA busy_timeout = 10000;";
+                    // short/full_column_names off: an unaliased column is named as written in the select (SqlExec takes its last part).
+                    cmd.CommandText = "PRAGMA busy_timeout = 10000; PRAGMA short_column_names = OFF; PRAGMA full_column_names = OFF;";
                     cmd.ExecuteNonQuery();
                 }
                 return conn;
@@ -96,6 +97,10 @@ namespace SqlServerStandIn
                     tx.Commit();
                 }
                 File.Move(tmp, dbPath, overwrite: false);
+            }
+            catch (IOException) when (File.Exists(dbPath))
+            {
+                try { File.Delete(tmp); } catch { } // another stand-in on the same data folder built it first
             }
             catch
             {

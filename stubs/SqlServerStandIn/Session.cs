@@ -17,6 +17,13 @@ namespace SqlServerStandIn
         Catalog loginCatalog;
         public Catalog Catalog;
         public string CatalogName => Catalog?.Name ?? "master";
+        public bool ReplyDropped;
+
+        /// <summary>True when the client sent something (an attention) or closed the socket while a request runs.</summary>
+        public bool ClientInterrupts()
+        {
+            try { return client.Client.Poll(0, SelectMode.SelectRead); } catch { return true; }
+        }
 
         public Session(TcpClient client, int id) { this.client = client; Id = id; }
 
@@ -86,6 +93,7 @@ namespace SqlServerStandIn
                     Program.Log("#" + Id + " unknown message type 0x" + msg.Type.ToString("x2"));
                     return false;
             }
+            if (ReplyDropped) { ReplyDropped = false; return true; } // the attention that follows gets DONE(ATTN)
             w.Send(stream, packetSize);
             return true;
         }

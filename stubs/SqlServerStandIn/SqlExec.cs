@@ -18,6 +18,9 @@ namespace SqlServerStandIn
         public SqlError(int number, string message, byte cls = 16) : base(message) { Number = number; Class = cls; }
     }
 
+    /// <summary>The client sent an attention or went away while a statement ran: the reply is dropped.</summary>
+    public sealed class Interrupted : Exception { }
+
     public static class Dialect
     {
         /// <summary>Splits a batch into statements on ';' outside strings and comments, rewritten for SQLite.</summary>
@@ -149,6 +152,12 @@ namespace SqlServerStandIn
                         if (Program.Verbose) Program.Log("#" + session.Id + " " + session.CatalogName + ": " + stmts[i].Replace('\n', ' '));
                         RunOne(session, stmts[i], ps, w, doneToken, more);
                     }
+                    catch (Interrupted)
+                    {
+                        Program.Log("#" + session.Id + " statement interrupted (attention or client gone)");
+                        session.ReplyDropped = true;
+                        return;
+                    }
                     catch (Exception ex)
                     {
                         var e = ex as SqlError ?? new SqlError(50000, ex.Message);
@@ -189,40 +198,49 @@ namespace SqlServerStandIn
             lock (cat.Lock)
             {
                 var db = cat.Connection.Handle;
-                string rest = stmt;
-                while (!string.IsNullOrWhiteSpace(rest))
+                // Every 50 000 VM steps: stop when the client has sent something (an attention) or closed the socket.
+                raw.sqlite3_progress_handler(db, 50000, _ => session.ClientInterrupts() ? 1 : 0, null);
+                try { RunPieces(db, stmt, first, ps, w, doneToken, more); }
+                finally { raw.sqlite3_progress_handler(db, 0, null, null); }
+            }
+        }
+
+        static void RunPieces(sqlite3 db, string stmt, string first, List<RpcParam> ps, TdsWriter w, byte doneToken, int more)
+        {
+            string rest = stmt;
+            while (!string.IsNullOrWhiteSpace(rest))
+            {
+                int rc = raw.sqlite3_prepare_v2(db, rest, out sqlite3_stmt st, out string tail);
+                if (rc != raw.SQLITE_OK) throw SqliteError(db, rc);
+                rest = tail;
+                if (st == null || st.IsInvalid) continue;
+                using (st)
                 {
-                    int rc = raw.sqlite3_prepare_v2(db, rest, out sqlite3_stmt st, out string tail);
-                    if (rc != raw.SQLITE_OK) throw SqliteError(db, rc);
-                    rest = tail;
-                    if (st == null || st.IsInvalid) continue;
-                    using (st)
+                    Bind(st, ps);
+                    int cols = raw.sqlite3_column_count(st);
+                    var rows = new List<object[]>();
+                    while (true)
                     {
-                        Bind(st, ps);
-                        int cols = raw.sqlite3_column_count(st);
-                        var rows = new List<object[]>();
-                        while (true)
-                        {
-                            rc = raw.sqlite3_step(st);
-                            if (rc == raw.SQLITE_DONE) break;
-                            if (rc != raw.SQLITE_ROW) throw SqliteError(db, rc);
-                            var row = new object[cols];
-                            for (int c = 0; c < cols; c++) row[c] = ReadValue(st, c);
-                            rows.Add(row);
-                        }
-                        bool lastPiece = string.IsNullOrWhiteSpace(rest);
-                        int status = lastPiece ? more : 0x0001;
-                        if (cols > 0)
-                        {
-                            WriteResult(st, cols, rows, w);
-                            w.Done(doneToken, status | 0x0010, 0xC1, rows.Count);
-                        }
-                        else
-                        {
-                            int curcmd = first switch { "insert" => 0xC3, "replace" => 0xC3, "update" => 0xC5, "delete" => 0xC4, _ => 0 };
-                            if (curcmd != 0) w.Done(doneToken, status | 0x0010, curcmd, raw.sqlite3_changes(db));
-                            else w.Done(doneToken, status, 0, 0);
-                        }
+                        rc = raw.sqlite3_step(st);
+                        if (rc == raw.SQLITE_DONE) break;
+                        if (rc == raw.SQLITE_INTERRUPT) throw new Interrupted();
+                        if (rc != raw.SQLITE_ROW) throw SqliteError(db, rc);
+                        var row = new object[cols];
+                        for (int c = 0; c < cols; c++) row[c] = ReadValue(st, c);
+                        rows.Add(row);
+                    }
+                    bool lastPiece = string.IsNullOrWhiteSpace(rest);
+                    int status = lastPiece ? more : 0x0001;
+                    if (cols > 0)
+                    {
+                        WriteResult(st, cols, rows, w);
+                        w.Done(doneToken, status | 0x0010, 0xC1, rows.Count);
+                    }
+                    else
+                    {
+                        int curcmd = first switch { "insert" => 0xC3, "replace" => 0xC3, "update" => 0xC5, "delete" => 0xC4, _ => 0 };
+                        if (curcmd != 0) w.Done(doneToken, status | 0x0010, curcmd, raw.sqlite3_changes(db));
+                        else w.Done(doneToken, status, 0, 0);
                     }
                 }
             }
@@ -315,10 +333,14 @@ namespace SqlServerStandIn
         }
 
         /// <summary>The TDS type for an expression column, from the values it holds.</summary>
+        static readonly Regex DateTextRx = new Regex(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d(\.\d{1,7})?$");
+
         static ColSpec Infer(List<object[]> rows, int c)
         {
             var vals = rows.Select(r => r[c]).Where(v => v != null).ToList();
-            if (vals.Count == 0 || vals.Any(v => v is string)) return new ColSpec { Kind = Kind.NVarChar };
+            if (vals.Count == 0) return new ColSpec { Kind = Kind.NVarChar };
+            if (vals.All(v => v is string s && DateTextRx.IsMatch(s))) return new ColSpec { Kind = Kind.DateTime }; // e.g. max(TIMESTAMP)
+            if (vals.Any(v => v is string)) return new ColSpec { Kind = Kind.NVarChar };
             if (vals.All(v => v is byte[])) return new ColSpec { Kind = Kind.Binary };
             if (vals.Any(v => v is byte[])) return new ColSpec { Kind = Kind.NVarChar };
             if (vals.All(v => v is long)) return new ColSpec { Kind = Kind.Int, Size = 4 };
@@ -398,7 +420,7 @@ namespace SqlServerStandIn
             {
                 string decl = raw.sqlite3_column_decltype(st, c).utf8_to_string();
                 var s = FromDecl(decl) ?? Infer(rows, c);
-                s.Name = raw.sqlite3_column_name(st, c).utf8_to_string();
+                s.Name = ColumnName(raw.sqlite3_column_name(st, c).utf8_to_string());
                 s.Converted = new object[rows.Count];
                 bool ok = true;
                 for (int r = 0; r < rows.Count && ok; r++)
@@ -443,6 +465,16 @@ namespace SqlServerStandIn
                 specs[c] = s;
             }
             return specs;
+        }
+
+        static readonly Regex QualifiedRx = new Regex(@"^\s*(?:(?:\[[^\]]*\]|""[^""]*""|\w+)\s*\.\s*)*(?:\[([^\]]*)\]|""([^""]*)""|(\w+))\s*$");
+
+        /// <summary>Like SQL Server: "a.ARTNR" or "[a].[artnr]" as written in the select is named ARTNR / artnr.</summary>
+        static string ColumnName(string n)
+        {
+            var m = QualifiedRx.Match(n ?? "");
+            if (!m.Success) return n ?? "";
+            return m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
         }
 
         static int DecimalLen(int p) => p <= 9 ? 5 : p <= 19 ? 9 : p <= 28 ? 13 : 17;
