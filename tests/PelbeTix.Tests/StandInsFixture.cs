@@ -1,16 +1,17 @@
 using System;
 using System.Configuration;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace PelbeTix.Tests
 {
     /// <summary>
-    /// Starts the SQL Server stand-in and the web services stand-in (stubs/) on free ports, with
-    /// their data and a copy of the sample companies in a temporary folder, and points the
-    /// program's settings at them. Shared by every test in the "StandIns" collection.
+    /// Starts the SQL Server stand-in and the web services stand-in (stubs/) on the ports of the
+    /// tests' App.config, with their data and a copy of the sample companies in a temporary folder. Shared by every test in the "StandIns" collection.
     /// </summary>
     public class StandInsFixture : IDisposable
     {
@@ -27,41 +28,39 @@ namespace PelbeTix.Tests
             CompaniesFolder = Path.Combine(WorkFolder, "Companies");
             CopyFolder(Path.Combine(RepoRoot, "stubs", "Companies"), CompaniesFolder);
 
-            int sqlPort;
-            _sql = Start("SqlServerStandIn", $"--port 0 --data \"{Path.Combine(WorkFolder, "sql")}\" --companies \"{CompaniesFolder}\"", out sqlPort);
-            int webPort;
-            _web = Start("WebServicesStandIn", $"--urls http://127.0.0.1:0 --data \"{Path.Combine(WorkFolder, "web")}\"", out webPort);
-
-            var cfg = ConfigurationManager.OpenMappedExeConfiguration(
-                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile },
-                ConfigurationUserLevel.None);
-            var settings = cfg.AppSettings.Settings;
-            settings["CompanyDatabase"].Value = $"Data Source=127.0.0.1,{sqlPort};User ID=sa;Password=sa;Connect Timeout=10";
-            foreach (var key in new[] { "AccountServiceUrl", "ConfigBucketServiceUrl", "LicensingServiceUrl" })
-                settings[key].Value = $"http://127.0.0.1:{webPort}/";
-            cfg.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
+            // The program reads its settings from this assembly's App.config: start the
+            // stand-ins on the ports given there.
+            var db = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["CompanyDatabase"]);
+            var web = new Uri(ConfigurationManager.AppSettings["AccountServiceUrl"]);
+            _sql = Start("SqlServerStandIn", $"--port {db.DataSource.Split(',')[1]} --data \"{Path.Combine(WorkFolder, "sql")}\" --companies \"{CompaniesFolder}\"");
+            _web = Start("WebServicesStandIn", $"--urls http://127.0.0.1:{web.Port} --data \"{Path.Combine(WorkFolder, "web")}\"");
         }
 
         public string CompanyFolder(string name) => Path.Combine(CompaniesFolder, name);
 
-        private Process Start(string project, string args, out int port)
+        /// <summary>
+        /// Waits while another test run holds the port (the stand-in then exits at once).
+        /// </summary>
+        private Process Start(string project, string args)
         {
             var dll = Directory.GetFiles(Path.Combine(RepoRoot, "stubs", project, "bin"), project + ".dll", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
-            var p = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" {args}")
+            for (var until = DateTime.Now.AddMinutes(2); ; Thread.Sleep(1000))
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = false,
-                RedirectStandardInput = true
-            });
-            string line;
-            while ((line = p.StandardOutput.ReadLine()) != null && !line.StartsWith("LISTENING ")) { }
-            if (line == null)
-                throw new InvalidOperationException(project + " did not start");
-            port = int.Parse(line.Substring("LISTENING ".Length).Trim());
-            return p;
+                var p = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" {args}")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardInput = true
+                });
+                string line;
+                while ((line = p.StandardOutput.ReadLine()) != null && !line.StartsWith("LISTENING ")) { }
+                if (line != null)
+                    return p;
+                p.Dispose();
+                if (DateTime.Now > until)
+                    throw new InvalidOperationException(project + " did not start");
+            }
         }
 
         private static string FindRepoRoot()
