@@ -36,7 +36,7 @@ namespace LORRORO.Authentication
             this.BasePath = "api/";
         }
 
-        public AccountClient() : base("https://account.services.lorroro.example/", null, null)
+        public AccountClient() : base(System.Configuration.ConfigurationManager.AppSettings["AccountServiceUrl"] ?? "https://account.services.lorroro.example/", null, null)
         {
             this.BasePath = "api/";
         }
