@@ -17,7 +17,7 @@ namespace ConfigBucketClient.ServiceManagers
     /// Client of the configuration service, where counting bases and counting results pass
     /// between the program and the handheld devices. It signs in through the account service and
     /// sends that token as Bearer on every call. Failures arrive as WebAPIException, as from the
-    /// other LORRORO clients.
+    /// other clients built on LORRORORestClient.
     /// </summary>
     public class BucketClient : LORRORORestClient
     {
