@@ -4,6 +4,7 @@ using Licensing.Helpers;
 using LORRORO.Licensing.Helpers;
 using LORRORO.Helpers;
 using LORRORO.Logging;
+using NLog;
 using System;
 using System.Windows.Forms;
 
@@ -15,7 +16,7 @@ namespace PelbeTix
         ///  The main entry point for the application.
         /// </summary>
         [STAThread]
-        static async System.Threading.Tasks.Task Main()
+        static void Main()
         {
             try
             {
@@ -67,7 +68,7 @@ namespace PelbeTix
                     LogCenter.Logger.Info("Processing /updateappversion command");
                     // /u, /p and /s must all be given; a missing key throws and only the outer
                     // catch logs it. A failure inside the update itself still logs Done.
-                    await AppVersionHelper.UpdateMainAssemblyVersion("se.lorroro.prinerio", cl.ParamPairs["/u"], cl.ParamPairs["/p"], cl.ParamPairs["/s"]);
+                    AppVersionHelper.UpdateMainAssemblyVersion("se.lorroro.prinerio", cl.ParamPairs["/u"], cl.ParamPairs["/p"], cl.ParamPairs["/s"]).GetAwaiter().GetResult();
                     LogCenter.Logger.Info("Done.");
                     return;
                 }

@@ -1,4 +1,4 @@
-using AdkNetWrapper.Api;
+using static AdkNetWrapper.Api;
 using LORRORO.Helpers;
 using LORRORO.Logging;
 using LORRORO.Sql;

@@ -19,10 +19,8 @@ using ConfigBucketClient.DTO;
 using System.Threading.Tasks;
 using ConfigBucketClient.Helpers;
 using ConfigBucket.Views;
-using ConfigBucket.Models;
 using ConfigBucketClient.Views;
 using ConfigBucket.DTO;
-using LORRORO.Winforms;
 using LORRORO.Barcode;
 using LORRORO.Licensing.Helpers;
 using Article = Prinerio.DataModels.SQLite.Article;
@@ -346,9 +344,7 @@ namespace PelbeTix.Managers
                         AIConfig.Save(ms);
                         var cf = new ConfigFile();
                         cf.FileName = "AIConfiguration.config";
-                        // This stores whatever MemoryStream.ToString() returns, which is the
-                        // stream's type name and not its content.
-                        cf.Data = ms.ToString();
+                        cf.Data = System.Text.Encoding.UTF8.GetString(ms.ToArray());
                         sqliteControllerExport.Db.Insert(cf);
                     }
                 }
@@ -504,16 +500,16 @@ namespace PelbeTix.Managers
                 {
                     string[] arts_q = sqliteControllerTemporary.Db.Table<Article>().Select(w => w.ArtNo).ToArray();
                     // The order matters. First every article is reset: articles present on the
-                    // server start as ShouldHaveTypeBeenCounted, the rest as NotPresent, and
+                    // server start as NotCounted, the rest as NotExported, and
                     // QuantityCounted is cleared. Then stock goods with a non-zero stock are
                     // raised to ShouldHaveBeenCounted, and counted articles are set in the loop
                     // below.
                     AdminArticles.ToList().ForEach(w =>
                     {
-                        w.VisualStatus = arts_q.Contains(w.Number) ? Models.VisualStatus.ShouldHaveTypeBeenCounted : Models.VisualStatus.NotPresent;
+                        w.VisualStatus = arts_q.Contains(w.Number) ? Models.VisualStatus.NotCounted : Models.VisualStatus.NotExported;
                         w.QuantityCounted = null;
                         // A stock of 0.00005 counts as zero here, because the tolerance is 0.0001.
-                        if ((w.VisualStatus != VisualStatus.NotPresent)
+                        if ((w.VisualStatus != VisualStatus.NotExported)
                              && w.Stock_goods
                              && (Math.Abs(w.Quantity_in_stock) >= 0.0001M)
                         )
@@ -731,8 +727,8 @@ namespace PelbeTix.Managers
         {
             try
             {
-                // The check returns false when the licence variant is in the given list, so
-                // variants listed in LicenseAtLeastPro skip the transfer without any error.
+                // The check returns false when the licence variant is not in the given list, so
+                // variants below LicenseAtLeastPro skip the transfer without any error.
                 if (!CheckLicenseAndOrgNo(AppConstants.LicenseAtLeastPro))
                 {
                     return;
@@ -1181,7 +1177,7 @@ namespace PelbeTix.Managers
             {
                 using (SQLiteController sqliteControllerTemporary = new SQLiteController(ServerDb3))
                 {
-                    var trans_with_ld = sqliteControllerTemporary.Db.Table<Prinerio.DataModels.SQLite.Transactions>().Where(x => !string.IsNullOrWhiteSpace(x.SerialNumber) || !string.IsNullOrWhiteSpace(x.BatchNumber) || x.BestBefore != null).ToArray();
+                    var trans_with_ld = sqliteControllerTemporary.Db.Table<Prinerio.DataModels.SQLite.Transactions>().ToList().Where(x => !string.IsNullOrWhiteSpace(x.SerialNumber) || !string.IsNullOrWhiteSpace(x.BatchNumber) || x.BestBefore != null).ToArray();
                     return trans_with_ld.Any();
                 }
             }
@@ -1231,8 +1227,8 @@ namespace PelbeTix.Managers
         }
 
         /// <summary>
-        /// Returns false for an invalid licence and also when the licence variant is one of
-        /// requiredVariants. It throws when the licence lists organisation numbers and the
+        /// Returns false for an invalid licence and also when requiredVariants is given and the
+        /// licence variant is not one of them. It throws when the licence lists organisation numbers and the
         /// connected company's number is not among them.
         /// </summary>
         public bool CheckLicenseAndOrgNo(string[] requiredVariants = null)
@@ -1258,7 +1254,7 @@ namespace PelbeTix.Managers
                 }
             }
 
-            if (requiredVariants != null &&requiredVariants.Contains(LicenseItemHelper.OptionAsString(ApplicationController.Me.License, "Variant")))
+            if (requiredVariants != null &&!requiredVariants.Contains(LicenseItemHelper.OptionAsString(ApplicationController.Me.License, "Variant")))
             {
                 return (false);
             }

@@ -26,7 +26,7 @@ namespace PelbeTix.Views
             this.clearFilesOnConfigBucketToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.signOutFromConfigBucketToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.analysisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.copyGridContentsToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+            this.copyGridContentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.showTransactionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.showNonStockGoodsValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -183,6 +183,7 @@ namespace PelbeTix.Views
             // 
             this.copyGridContentsToolStripMenuItem.Name = "copyGridContentsToolStripMenuItem";
             this.copyGridContentsToolStripMenuItem.Size = new System.Drawing.Size(368, 6);
+            this.copyGridContentsToolStripMenuItem.Text = "Kopiera listans innehåll";
             this.copyGridContentsToolStripMenuItem.Click += new System.EventHandler(this.copyGridContentsToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
@@ -899,7 +900,7 @@ namespace PelbeTix.Views
         private System.Windows.Forms.StatusStrip Statusbar;
         private System.Windows.Forms.ToolStripStatusLabel RowCountStatusbarLabel;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripSeparator copyGridContentsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem copyGridContentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem signOutFromConfigBucketToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel ConfigBucketStatusLabel;
         private System.Windows.Forms.ToolStripMenuItem ViewHelpOnWebMenuItem;

@@ -419,11 +419,11 @@ namespace PelbeTix.Views
                 }
                 else if (ApplicationController.Me.License.HasExpired())
                 {
-                    ApplicationController.Me.License.LicenseHasExpiredToast();
+                    LicenseToastHelper.LicenseHasExpiredToast(ApplicationController.Me.License);
                 }
                 else if (ApplicationController.Me.License.AboutToExpire(45))
                 {
-                    ApplicationController.Me.License.LicenseAboutToExpireToast();
+                    LicenseToastHelper.LicenseAboutToExpireToast(ApplicationController.Me.License);
                 }
 
                 // Without a valid licence, and outside the practice company, startup ends here and

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using System.Linq;
-using Windows.UI.WebUI;
 using PelbeTix.Managers;
 using PelbeTix.DataModels.Admin;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using System.Linq;
-using Windows.UI.WebUI;
 using PelbeTix.Managers;
 using LORRORO.Helpers;
 
@@ -42,8 +41,8 @@ namespace PelbeTix.Views.Wizards
             foreach (string file in files)
             {
                 int idx = FilesCheckList.Items.Add(System.IO.Path.GetFileName(file));
-                // Compares the full path of each file, ignoring case.
-                FilesCheckList.SetItemChecked(idx, prms.FilesToImport.Any(x => x.ToLower() == file.ToLower()));
+                // Compares the bare file name of each file, ignoring case.
+                FilesCheckList.SetItemChecked(idx, prms.FilesToImport.Any(x => x.ToLower() == System.IO.Path.GetFileName(file).ToLower()));
             }
         }
 

@@ -3,7 +3,6 @@ using LORRORO.Logging;
 using System;
 using System.Windows.Forms;
 
-using Windows.UI.WebUI;
 using PelbeTix.Managers;
 using PelbeTix.DataModels.Admin;
 
