@@ -14,7 +14,7 @@ using System.Linq;
 using LORRORO.WinForms;
 using PelbeTix.Views.Wizards;
 using Prinerio.Helpers;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using LORRORO.Helpers;
 using LORRORO.Licensing;
 using LORRORO.Licensing.Helpers;
