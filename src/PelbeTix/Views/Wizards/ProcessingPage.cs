@@ -7,8 +7,9 @@ namespace PelbeTix.Views.Wizards
     /// <summary>
     /// Base of the wizard pages that carry out a job. Prepare keeps the params, turns every wizard
     /// button off and starts Process once the page has a window handle (the pages Invoke from
-    /// worker threads). Done turns Forward on and raises OnDone. An exception from Process is
-    /// shown, and only Cancel is left.
+    /// worker threads). Done marks the job finished: once Process has returned, Forward is turned
+    /// on and OnDone raised (the wizard then moves on). An exception from Process is shown
+    /// instead, and only Cancel is left, even when the page called Done before throwing.
     /// </summary>
     public abstract class ProcessingPage : System.Windows.Forms.UserControl, LORRORO.WinForms.IWizardPage
     {
@@ -16,6 +17,9 @@ namespace PelbeTix.Views.Wizards
         protected System.Windows.Forms.Label CurrentTaskLabel;
         protected System.Windows.Forms.ProgressBar OverallProgressBar;
         protected System.Windows.Forms.ProgressBar TaskProgressBar;
+
+        // Set by Done; acted on when Process has returned.
+        private bool done;
 
         public event EventHandler OnDone;
         public event EventHandler<LORRORO.WinForms.ButtonVisibillityEventArgs> OnButtonVisibillity;
@@ -82,7 +86,10 @@ namespace PelbeTix.Views.Wizards
         {
             try
             {
+                done = false;
                 await Process();
+                if (done)
+                    FinishPage();
             }
             catch (Exception ex)
             {
@@ -99,16 +106,19 @@ namespace PelbeTix.Views.Wizards
         }
 
         /// <summary>
-        /// Marks the job as finished: Forward only, then OnDone. May be called from any thread.
+        /// Marks the job as finished. May be called from any thread; the wizard hears of it when
+        /// Process has returned without an exception.
         /// </summary>
         protected void Done()
         {
-            if (InvokeRequired)
-            {
-                Invoke(new MethodInvoker(Done));
-                return;
-            }
+            done = true;
+        }
 
+        /// <summary>
+        /// Forward only, then OnDone.
+        /// </summary>
+        private void FinishPage()
+        {
             this.OnButtonVisibillity?.Invoke(this, new LORRORO.WinForms.ButtonVisibillityEventArgs()
             {
                 CanCancel = false,
