@@ -116,7 +116,7 @@ namespace PelbeTix.Tests
             var prm = new TransferInventoryResultParams
             {
                 ClearExistingInventory = true,
-                InventoryDate = DateTime.Today,
+                InventoryDate = new DateTime(2025, 12, 31, 14, 30, 0),
                 TransferBarcodeChanges = true,
                 TransferArticleDetailDifferences = false,
                 TransferCountedArticles = true,
@@ -133,6 +133,7 @@ namespace PelbeTix.Tests
                     new TransferArticleDetailDiffsPage(),
                     new TransferArticleCountingPage(),
                     new SetZeroPage(),
+                    new SelectInventoryDatePage(),
                     new FinishedPage(),
                 };
                 var result = RunWizard(wiz, (w, next) =>
@@ -145,10 +146,11 @@ namespace PelbeTix.Tests
                 });
                 Assert.Equal(DialogResult.OK, result);
             }
-            Assert.Equal(new[] { "ClearInvInAdminPage", "TransferBarcodeChangesPage", "TransferArticleCountingPage", "SetZeroPage", "FinishedPage" }, pagesSeen);
+            Assert.Equal(new[] { "ClearInvInAdminPage", "TransferBarcodeChangesPage", "TransferArticleCountingPage", "SetZeroPage", "SelectInventoryDatePage", "FinishedPage" }, pagesSeen);
             Assert.False(prm.TransferBarcodeChanges);
             Assert.True(prm.ClearExistingInventory && prm.TransferCountedArticles && prm.SetZeroOnNonCountedOnes);
             Assert.False(prm.TransferArticleDetailDifferences);
+            Assert.Equal(new DateTime(2025, 12, 31), prm.InventoryDate);
         }
 
         [Fact]
