@@ -2,10 +2,6 @@ using System;
 
 using System.Windows.Forms;
 
-using Adk;
-using Adk.Data;
-using Adk.Toolkit;
-using Error;
 
 namespace VismaIntegration 
 {

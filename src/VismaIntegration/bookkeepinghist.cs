@@ -1,10 +1,6 @@
 using System;
 
 
-using Adk;
-using Adk.Data;
-using Adk.Toolkit;
-using Error;
 
 namespace VismaIntegration 
 {

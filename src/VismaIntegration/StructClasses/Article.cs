@@ -1,4 +1,3 @@
-using Adk.ExtApi.StructClasses;
 using System;
 using System.Data;
 

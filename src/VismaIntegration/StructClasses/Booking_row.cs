@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using Prinerio.AdkExtension.AdkResource;
-using AdkNet4Wrapper;
-using Adk;
 
 namespace VismaIntegration.StructClasses {
 	/// <summary>

@@ -1,3 +1,4 @@
+using ADK = VismaIntegration;
 namespace VismaIntegration.StructClasses
 {
     /// <summary>

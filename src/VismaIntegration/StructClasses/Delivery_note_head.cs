@@ -1,5 +1,3 @@
-using ADK;
-using ZenvovelAPIWrapper;
 using System;
 
 namespace VismaIntegration.StructClasses

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using VismaDataServer;
 using VismaIntegration;
 
 namespace VismaIntegration.StructClasses

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Primitives;
-using Utilities;
 
 namespace VismaIntegration.StructClasses
 {

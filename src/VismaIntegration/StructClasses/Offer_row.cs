@@ -2,9 +2,6 @@ namespace VismaIntegration.StructClasses
 {
     using System;
     using System.Data;
-    using VismaIntegration.ClientCommon;
-    using VismaIntegration.ServerCommon;
-    using VismaIntegration.ClassExtenders;
     using System.Xml.Serialization;
     /// <summary>
     /// The class carries two table attributes: "artrad" for the standard row columns and "OFFRAD"

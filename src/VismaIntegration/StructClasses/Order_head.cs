@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Erp3DbConsoleCS;
 
 namespace VismaIntegration.StructClasses
 {

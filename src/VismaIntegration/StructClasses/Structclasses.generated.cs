@@ -1,8 +1,6 @@
 #pragma warning disable
 using System;
 using System.Data;
-using Adk;
-using Svea.Arp.Adk.Attributes;
 namespace VismaIntegration.StructClasses
 {
     // Metadata for table Oof

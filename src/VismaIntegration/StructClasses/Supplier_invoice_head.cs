@@ -9,18 +9,18 @@ namespace VismaIntegration.StructClasses
 	/// Every setter follows one rule: assigning a value equal to the current one changes nothing
 	/// and raises no notification, so bound listeners only hear about real changes.
 	/// </summary>
-	[global::AdkTableName("Levfkt")]
+	[AdkTableName("Levfkt")]
 	public class Supplier_invoice_head : AdkBaseStructClass
 	{
 		/// <summary>
 		/// Stored as a long because the column is 15 characters wide, which can hold values beyond
 		/// the range of int.
 		/// </summary>
-		[global::AdkFieldName("LOEPNR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(15)]
-		[global::AdkAlias("LevFktNr")]
-		[global::AdkLabelText("Löpnummer|Löpnr")]
+		[AdkFieldName("LOEPNR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(15)]
+		[AdkAlias("LevFktNr")]
+		[AdkLabelText("Löpnummer|Löpnr")]
 		public long Given_number
 		{
 			get
@@ -40,11 +40,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("LEVNR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(16)]
-		[global::AdkAlias("LevNr")]
-		[global::AdkLabelText("Leverantörsnummer|Levnr")]
+		[AdkFieldName("LEVNR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(16)]
+		[AdkAlias("LevNr")]
+		[AdkLabelText("Leverantörsnummer|Levnr")]
 		public string Supplier_number
 		{
 			get
@@ -61,11 +61,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("NAMN")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(50)]
-		[global::AdkAlias("LevNamn")]
-		[global::AdkLabelText("Leverantörsnamn|Namn")]
+		[AdkFieldName("NAMN")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(50)]
+		[AdkAlias("LevNamn")]
+		[AdkLabelText("Leverantörsnamn|Namn")]
 		public string Supplier_name
 		{
 			get
@@ -86,11 +86,11 @@ namespace VismaIntegration.StructClasses
 		/// Label texts are separated by a vertical bar, from the longest form to the shortest,
 		/// which gives several display alternatives for the same column.
 		/// </summary>
-		[global::AdkFieldName("PGIRO")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(13)]
-		[global::AdkAlias("Postgiro")]
-		[global::AdkLabelText("PlusGironummer|PlusGironr|Pgironr|Pgnr")]
+		[AdkFieldName("PGIRO")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(13)]
+		[AdkAlias("Postgiro")]
+		[AdkLabelText("PlusGironummer|PlusGironr|Pgironr|Pgnr")]
 		public string Pgiro
 		{
 			get
@@ -111,11 +111,11 @@ namespace VismaIntegration.StructClasses
 		/// The column and alias name an OCR reference, though the property is called
 		/// Organisation_number. Code that binds by property name must use the name as it stands.
 		/// </summary>
-		[global::AdkFieldName("OCR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(25)]
-		[global::AdkAlias("Ocr")]
-		[global::AdkLabelText("OCR/Referensnummer|OCR/Referensnr|OCR/Refnr|OCR")]
+		[AdkFieldName("OCR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(25)]
+		[AdkAlias("Ocr")]
+		[AdkLabelText("OCR/Referensnummer|OCR/Referensnr|OCR/Refnr|OCR")]
 		public string Organisation_number
 		{
 			get
@@ -132,11 +132,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("BGIRO")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(34)]
-		[global::AdkAlias("Bankgiro")]
-		[global::AdkLabelText("Bankgironummer|Bankgironr|Bgironr|Bgnr")]
+		[AdkFieldName("BGIRO")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(34)]
+		[AdkAlias("Bankgiro")]
+		[AdkLabelText("Bankgironummer|Bankgironr|Bgironr|Bgnr")]
 		public string Bgiro
 		{
 			get
@@ -153,11 +153,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FKT_NR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(25)]
-		[global::AdkAlias("FakturaNr")]
-		[global::AdkLabelText("Fakturanummer|Fakturanr|Fktnr")]
+		[AdkFieldName("FKT_NR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(25)]
+		[AdkAlias("FakturaNr")]
+		[AdkLabelText("Fakturanummer|Fakturanr|Fktnr")]
 		public string Invoice_number
 		{
 			get
@@ -174,11 +174,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("KUNDNR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(20)]
-		[global::AdkAlias("KundNr")]
-		[global::AdkLabelText("Kundnummer|Kundnr")]
+		[AdkFieldName("KUNDNR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(20)]
+		[AdkAlias("KundNr")]
+		[AdkLabelText("Kundnummer|Kundnr")]
 		public string Customer_number
 		{
 			get
@@ -198,11 +198,11 @@ namespace VismaIntegration.StructClasses
 		/// <summary>
 		/// The field length is 8, the same as the other dates in this table.
 		/// </summary>
-		[global::AdkFieldName("FDATUM")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(8)]
-		[global::AdkAlias("FakturaDatum")]
-		[global::AdkLabelText("Fakturadatum|Fktdatum|Fktdat")]
+		[AdkFieldName("FDATUM")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(8)]
+		[AdkAlias("FakturaDatum")]
+		[AdkLabelText("Fakturadatum|Fktdatum|Fktdat")]
 		public DateTime? Invoice_date
 		{
 			get
@@ -229,11 +229,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FFDATUM")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(8)]
-		[global::AdkAlias("FörfalloDatum")]
-		[global::AdkLabelText("Förfallodatum|Förfdatum|Ffdat")]
+		[AdkFieldName("FFDATUM")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(8)]
+		[AdkAlias("FörfalloDatum")]
+		[AdkLabelText("Förfallodatum|Förfdatum|Ffdat")]
 		public DateTime? Due_date
 		{
 			get
@@ -253,11 +253,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("VALUTAKOD")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(4)]
-		[global::AdkAlias("Valuta")]
-		[global::AdkLabelText("Valuta")]
+		[AdkFieldName("VALUTAKOD")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(4)]
+		[AdkAlias("Valuta")]
+		[AdkLabelText("Valuta")]
 		public string Currency_code
 		{
 			get
@@ -278,12 +278,12 @@ namespace VismaIntegration.StructClasses
 		/// Twelve characters with six of them decimals, which leaves room for at most six integer
 		/// digits in the written column.
 		/// </summary>
-		[global::AdkFieldName("VKURS")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(12)]
+		[AdkFieldName("VKURS")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(12)]
 		[AdkFieldDecimals(6)]
-		[global::AdkAlias("ValutaKurs")]
-		[global::AdkLabelText("Valutakurs|Kurs")]
+		[AdkAlias("ValutaKurs")]
+		[AdkLabelText("Valutakurs|Kurs")]
 		public decimal Currency_rate
 		{
 			get
@@ -302,11 +302,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FKT_TYP")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkAlias("FakturaTypKod")]
-		[global::AdkLabelText("Fakturatypkod|Typkod")]
+		[AdkFieldName("FKT_TYP")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkAlias("FakturaTypKod")]
+		[AdkLabelText("Fakturatypkod|Typkod")]
 		public string Type_of_invoice
 		{
 			get
@@ -327,11 +327,11 @@ namespace VismaIntegration.StructClasses
 		/// All money columns here carry two decimals, and the total and balance columns are 14
 		/// characters wide.
 		/// </summary>
-		[global::AdkFieldName("TOTAL")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(14)]
+		[AdkFieldName("TOTAL")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(14)]
 		[AdkFieldDecimals(2)]
-		[global::AdkLabelText("Totalt")]
+		[AdkLabelText("Totalt")]
 		public decimal Total
 		{
 			get
@@ -348,11 +348,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("SALDO")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(14)]
+		[AdkFieldName("SALDO")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(14)]
 		[AdkFieldDecimals(2)]
-		[global::AdkLabelText("Saldo")]
+		[AdkLabelText("Saldo")]
 		public decimal Balance_current_currency
 		{
 			get
@@ -369,11 +369,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("PAAVAEG")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(14)]
+		[AdkFieldName("PAAVAEG")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(14)]
 		[AdkFieldDecimals(2)]
-		[global::AdkLabelText("På väg")]
+		[AdkLabelText("På väg")]
 		public decimal Outgoing_payments_current_currency
 		{
 			get
@@ -390,11 +390,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("MOMSBEL")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(14)]
+		[AdkFieldName("MOMSBEL")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(14)]
 		[AdkFieldDecimals(2)]
-		[global::AdkLabelText("Momsbelopp|Momsbel|Moms")]
+		[AdkLabelText("Momsbelopp|Momsbel|Moms")]
 		public decimal Vat_amount
 		{
 			get
@@ -411,11 +411,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FRAKT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(10)]
+		[AdkFieldName("FRAKT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(10)]
 		[AdkFieldDecimals(2)]
-		[global::AdkLabelText("Frakt")]
+		[AdkLabelText("Frakt")]
 		public decimal Cargo_fee
 		{
 			get
@@ -432,11 +432,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FATTEST")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(20)]
-		[global::AdkAlias("FörAttest")]
-		[global::AdkLabelText("För attest|F att")]
+		[AdkFieldName("FATTEST")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(20)]
+		[AdkAlias("FörAttest")]
+		[AdkLabelText("För attest|F att")]
 		public string Name_of_certifier
 		{
 			get
@@ -456,10 +456,10 @@ namespace VismaIntegration.StructClasses
 		/// <summary>
 		/// A boolean stored in a one-character column, as are the other flags in this table.
 		/// </summary>
-		[global::AdkFieldName("ATTEST")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkLabelText("Attesterad")]
+		[AdkFieldName("ATTEST")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkLabelText("Attesterad")]
 		public bool Certified
 		{
 			get
@@ -476,10 +476,10 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("MAKUL")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkLabelText("Makulerad|Mak")]
+		[AdkFieldName("MAKUL")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkLabelText("Makulerad|Mak")]
 		public bool Cancelled
 		{
 			get
@@ -496,11 +496,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("PROJEKT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(10)]
-		[global::AdkAlias("Projekt")]
-		[global::AdkLabelText("Projekt|Proj")]
+		[AdkFieldName("PROJEKT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(10)]
+		[AdkAlias("Projekt")]
+		[AdkLabelText("Projekt|Proj")]
 		public string Project
 		{
 			get
@@ -517,11 +517,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("RESENH")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(6)]
-		[global::AdkAlias("ResEnh")]
-		[global::AdkLabelText("Resultatenhet|Resenh|Re")]
+		[AdkFieldName("RESENH")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(6)]
+		[AdkAlias("ResEnh")]
+		[AdkLabelText("Resultatenhet|Resenh|Re")]
 		public string Profit_centre
 		{
 			get
@@ -538,10 +538,10 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("JOURN_NR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(15)]
-		[global::AdkLabelText("Journalnr|Journnr|Jrnnr")]
+		[AdkFieldName("JOURN_NR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(15)]
+		[AdkLabelText("Journalnr|Journnr|Jrnnr")]
 		public long Journal_number
 		{
 			get
@@ -558,11 +558,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("ANM1")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(60)]
-		[global::AdkAlias("Anm1")]
-		[global::AdkLabelText("Anm1")]
+		[AdkFieldName("ANM1")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(60)]
+		[AdkAlias("Anm1")]
+		[AdkLabelText("Anm1")]
 		public string Note1
 		{
 			get
@@ -579,11 +579,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("ANM2")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(60)]
-		[global::AdkAlias("Anm2")]
-		[global::AdkLabelText("Anm2")]
+		[AdkFieldName("ANM2")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(60)]
+		[AdkAlias("Anm2")]
+		[AdkLabelText("Anm2")]
 		public string Note2
 		{
 			get
@@ -600,11 +600,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("ANM3")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(60)]
-		[global::AdkAlias("Anm3")]
-		[global::AdkLabelText("Anm3")]
+		[AdkFieldName("ANM3")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(60)]
+		[AdkAlias("Anm3")]
+		[AdkLabelText("Anm3")]
 		public string Note3
 		{
 			get
@@ -625,11 +625,11 @@ namespace VismaIntegration.StructClasses
 		/// The field length is 9, so a value that fits the int type can still be wider than the
 		/// column.
 		/// </summary>
-		[global::AdkFieldName("VENHET")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(9)]
-		[global::AdkAlias("ValutaEnhet")]
-		[global::AdkLabelText("Valutaenhet|Enhet|Enh")]
+		[AdkFieldName("VENHET")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(9)]
+		[AdkAlias("ValutaEnhet")]
+		[AdkLabelText("Valutaenhet|Enhet|Enh")]
 		public int Currency_unit
 		{
 			get
@@ -646,11 +646,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("KNTLEVF")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(6)]
-		[global::AdkAlias("KntLevSkuld")]
-		[global::AdkLabelText("Skuldkonto|Knt levskuld")]
+		[AdkFieldName("KNTLEVF")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(6)]
+		[AdkAlias("KntLevSkuld")]
+		[AdkLabelText("Skuldkonto|Knt levskuld")]
 		public string Supplier_debt_account
 		{
 			get
@@ -667,10 +667,10 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("RIKSBKOD")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(3)]
-		[global::AdkLabelText("Betalningskod|Betkod|BKod")]
+		[AdkFieldName("RIKSBKOD")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(3)]
+		[AdkLabelText("Betalningskod|Betkod|BKod")]
 		public string Code_of_central_bank
 		{
 			get
@@ -687,10 +687,10 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("VALUTAKNT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkLabelText("Valutakonto")]
+		[AdkFieldName("VALUTAKNT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkLabelText("Valutakonto")]
 		public bool Pay_with_currency_account
 		{
 			get
@@ -707,10 +707,10 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("UTLBETALN")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkLabelText("Utlandsbet")]
+		[AdkFieldName("UTLBETALN")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkLabelText("Utlandsbet")]
 		public bool Payment_abroad
 		{
 			get
@@ -731,10 +731,10 @@ namespace VismaIntegration.StructClasses
 		/// The field length is 4 characters, while a short can hold negative values and up to five
 		/// digits.
 		/// </summary>
-		[global::AdkFieldName("BG_AVGKOD")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(4)]
-		[global::AdkLabelText("Avgiftskod bankbetalning utland|Avgkod bankbet utl|Avgkod bank utl|BgAvgkod")]
+		[AdkFieldName("BG_AVGKOD")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(4)]
+		[AdkLabelText("Avgiftskod bankbetalning utland|Avgkod bankbet utl|Avgkod bank utl|BgAvgkod")]
 		public short Code_of_charge_on_payment_abroad
 		{
 			get
@@ -751,11 +751,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("TYPTXT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(8)]
-		[global::AdkAlias("FakturaTypText")]
-		[global::AdkLabelText("Fakturatyp|Typ")]
+		[AdkFieldName("TYPTXT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(8)]
+		[AdkAlias("FakturaTypText")]
+		[AdkLabelText("Fakturatyp|Typ")]
 		public string Type_in_text
 		{
 			get
@@ -772,9 +772,9 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("cVER_ID")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(10)]
+		[AdkFieldName("cVER_ID")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(10)]
 		public string Verification_series_id
 		{
 			get
@@ -791,11 +791,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("LAGERFOER")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkAlias("Lagerför")]
-		[global::AdkLabelText("Lagerför")]
+		[AdkFieldName("LAGERFOER")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkAlias("Lagerför")]
+		[AdkLabelText("Lagerför")]
 		public bool Change_of_stock
 		{
 			get
@@ -817,9 +817,9 @@ namespace VismaIntegration.StructClasses
 		/// contents still notifies. Changing elements inside the current array raises no
 		/// notification at all.
 		/// </summary>
-		[global::AdkFieldName("RADPEKARE")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
+		[AdkFieldName("RADPEKARE")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
 		public Supplier_invoice_row[] Rows
 		{
 			get
@@ -840,9 +840,9 @@ namespace VismaIntegration.StructClasses
 		/// The row count is stored separately from the array and is never adjusted when Rows is
 		/// set. Anyone changing one must keep the other in line.
 		/// </summary>
-		[global::AdkFieldName("ANTALRADER")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(9)]
+		[AdkFieldName("ANTALRADER")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(9)]
 		public int Nrows
 		{
 			get
@@ -859,9 +859,9 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("FKT_ATT_KREDITERA")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(15)]
+		[AdkFieldName("FKT_ATT_KREDITERA")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(15)]
 		public long Credit_invoice_copy_number
 		{
 			get
@@ -881,9 +881,9 @@ namespace VismaIntegration.StructClasses
 		/// <summary>
 		/// The property type is decimal even though the column is one character wide.
 		/// </summary>
-		[global::AdkFieldName("VAD_ATT_KOPIERA")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
+		[AdkFieldName("VAD_ATT_KOPIERA")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
 		public decimal Credit_invoice_copy_what
 		{
 			get
@@ -900,9 +900,9 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("KRED_NUM")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(10)]
+		[AdkFieldName("KRED_NUM")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(10)]
 		public string Credit_number
 		{
 			get
@@ -922,9 +922,9 @@ namespace VismaIntegration.StructClasses
 		/// <summary>
 		/// A boolean flag with no alias or label, so it has no display text.
 		/// </summary>
-		[global::AdkFieldName("IGNORE_SAME_INVNR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
+		[AdkFieldName("IGNORE_SAME_INVNR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
 		public bool Ignore_check_invnr
 		{
 			get
@@ -941,11 +941,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("DOKUMENT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(160)]
-		[global::AdkAlias("Dokument")]
-		[global::AdkLabelText("Dokument")]
+		[AdkFieldName("DOKUMENT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(160)]
+		[AdkAlias("Dokument")]
+		[AdkLabelText("Dokument")]
 		public string Document
 		{
 			get
@@ -966,9 +966,9 @@ namespace VismaIntegration.StructClasses
 		/// The timestamp is a nullable DateTime, while its column is ten characters wide, unlike
 		/// the eight-character date columns.
 		/// </summary>
-		[global::AdkFieldName("TIMESTAMP")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(10)]
+		[AdkFieldName("TIMESTAMP")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(10)]
 		public DateTime? Timestamp
 		{
 			get
@@ -990,11 +990,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("AUTOGIRO")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkAlias("Autogiro")]
-		[global::AdkLabelText("Autogiro")]
+		[AdkFieldName("AUTOGIRO")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkAlias("Autogiro")]
+		[AdkLabelText("Autogiro")]
 		public bool Autogiro
 		{
 			get
@@ -1011,11 +1011,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("BETSPAERR")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkAlias("Betalspärr")]
-		[global::AdkLabelText("Spärrad för betalning")]
+		[AdkFieldName("BETSPAERR")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkAlias("Betalspärr")]
+		[AdkLabelText("Spärrad för betalning")]
 		public bool Paymstop
 		{
 			get
@@ -1032,11 +1032,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("LOKALANM")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(120)]
-		[global::AdkAlias("LokalAnm")]
-		[global::AdkLabelText("Kommentar")]
+		[AdkFieldName("LOKALANM")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(120)]
+		[AdkAlias("LokalAnm")]
+		[AdkLabelText("Kommentar")]
 		public string Local_remark
 		{
 			get
@@ -1053,9 +1053,9 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("KOPPL_EDI")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(60)]
+		[AdkFieldName("KOPPL_EDI")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(60)]
 		public string Ai_imported_xml_name
 		{
 			get
@@ -1072,11 +1072,11 @@ namespace VismaIntegration.StructClasses
 			}
 		}
 
-		[global::AdkFieldName("INTRASTAT")]
-		[global::AdkTableName("Levfkt")]
-		[global::AdkFieldLength(1)]
-		[global::AdkAlias("Intrastat")]
-		[global::AdkLabelText("Intrastat")]
+		[AdkFieldName("INTRASTAT")]
+		[AdkTableName("Levfkt")]
+		[AdkFieldLength(1)]
+		[AdkAlias("Intrastat")]
+		[AdkLabelText("Intrastat")]
 		public bool Intrastat
 		{
 			get

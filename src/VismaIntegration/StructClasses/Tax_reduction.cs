@@ -9,18 +9,18 @@ namespace VismaIntegration.StructClasses
     /// no-op-on-equal rule as the invoice header. Each one computes the change flag first and then
     /// assigns and notifies only when that flag is true.
     /// </summary>
-    [global::AdkTableName("SkvHus")]
+    [AdkTableName("SkvHus")]
     public class Tax_reduction : AdkBaseStructClass
     {
         /// <summary>
         /// The column is FKTNR with the label "Fakturanummer", but the property is called
         /// Document_connection_number and is a long for a 15-character field.
         /// </summary>
-        [global::AdkFieldName("FKTNR")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(15)]
-        [global::AdkAlias("FktNr")]
-        [global::AdkLabelText("Fakturanummer")]
+        [AdkFieldName("FKTNR")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(15)]
+        [AdkAlias("FktNr")]
+        [AdkLabelText("Fakturanummer")]
         public long Document_connection_number
         {
             get
@@ -44,11 +44,11 @@ namespace VismaIntegration.StructClasses
         /// A string of up to 14 characters, so any separators in the number must fit within that
         /// width.
         /// </summary>
-        [global::AdkFieldName("PNR")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(14)]
-        [global::AdkAlias("PersNr")]
-        [global::AdkLabelText("Personnummer")]
+        [AdkFieldName("PNR")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(14)]
+        [AdkAlias("PersNr")]
+        [AdkLabelText("Personnummer")]
         public string Personal_identity_number
         {
             get
@@ -66,11 +66,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("NAMN")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(50)]
-        [global::AdkAlias("Namn")]
-        [global::AdkLabelText("Namn")]
+        [AdkFieldName("NAMN")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(50)]
+        [AdkAlias("Namn")]
+        [AdkLabelText("Namn")]
         public string Name
         {
             get
@@ -92,12 +92,12 @@ namespace VismaIntegration.StructClasses
         /// The applied and granted amounts are both 14 wide with two decimals. Decimal comparison
         /// ignores scale, so 100.0 and 100.00 count as the same value.
         /// </summary>
-        [global::AdkFieldName("ANS_BELOPP")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(14)]
+        [AdkFieldName("ANS_BELOPP")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(14)]
         [AdkFieldDecimals(2)]
-        [global::AdkAlias("AnsBelopp")]
-        [global::AdkLabelText("Ansökt skattereduktion")]
+        [AdkAlias("AnsBelopp")]
+        [AdkLabelText("Ansökt skattereduktion")]
         public decimal Applied_amount
         {
             get
@@ -115,11 +115,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("ANS_DATUM")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(8)]
-        [global::AdkAlias("AnsDatum")]
-        [global::AdkLabelText("Ansökningsdatum")]
+        [AdkFieldName("ANS_DATUM")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(8)]
+        [AdkAlias("AnsDatum")]
+        [AdkLabelText("Ansökningsdatum")]
         public DateTime? Applied_date
         {
             get
@@ -142,12 +142,12 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("BEV_BELOPP")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(14)]
+        [AdkFieldName("BEV_BELOPP")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(14)]
         [AdkFieldDecimals(2)]
-        [global::AdkAlias("BevBelopp")]
-        [global::AdkLabelText("Beslutad skattereduktion")]
+        [AdkAlias("BevBelopp")]
+        [AdkLabelText("Beslutad skattereduktion")]
         public decimal Granted_amount
         {
             get
@@ -169,11 +169,11 @@ namespace VismaIntegration.StructClasses
         /// The alias names a granted date, while the label reads "Betaldatum". Binding goes by the
         /// alias and property name, not by the label.
         /// </summary>
-        [global::AdkFieldName("BEV_DATUM")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(8)]
-        [global::AdkAlias("BevDatum")]
-        [global::AdkLabelText("Betaldatum")]
+        [AdkFieldName("BEV_DATUM")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(8)]
+        [AdkAlias("BevDatum")]
+        [AdkLabelText("Betaldatum")]
         public DateTime? Granted_date
         {
             get
@@ -193,11 +193,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("KUNDBETDAT")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(8)]
-        [global::AdkAlias("KundBetDatum")]
-        [global::AdkLabelText("Kundinbetalningsdatum")]
+        [AdkFieldName("KUNDBETDAT")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(8)]
+        [AdkAlias("KundBetDatum")]
+        [AdkLabelText("Kundinbetalningsdatum")]
         public DateTime? Customer_payment_date
         {
             get
@@ -217,11 +217,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("STATUS")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(1)]
-        [global::AdkAlias("Status")]
-        [global::AdkLabelText("Status")]
+        [AdkFieldName("STATUS")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(1)]
+        [AdkAlias("Status")]
+        [AdkLabelText("Status")]
         public string Status
         {
             get
@@ -239,9 +239,9 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("TIMESTAMP")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(10)]
+        [AdkFieldName("TIMESTAMP")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(10)]
         public DateTime? Timestamp
         {
             get
@@ -261,11 +261,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [global::AdkFieldName("DOKTYP")]
-        [global::AdkTableName("SkvHus")]
-        [global::AdkFieldLength(2)]
-        [global::AdkAlias("Dokumenttyp")]
-        [global::AdkLabelText("Dokument typ")]
+        [AdkFieldName("DOKTYP")]
+        [AdkTableName("SkvHus")]
+        [AdkFieldLength(2)]
+        [AdkAlias("Dokumenttyp")]
+        [AdkLabelText("Dokument typ")]
         public string Doctype
         {
             get
@@ -287,7 +287,7 @@ namespace VismaIntegration.StructClasses
         /// Population is handed to the type's helper. The returned object is whatever that helper
         /// gives back.
         /// </summary>
-        public override global::AdkBaseStructClass PopulateFromDataRow(DataRow dr, string prefix = "")
+        public override AdkBaseStructClass PopulateFromDataRow(DataRow dr, string prefix = "")
         {
             return Tax_reduction_DataRowAssignmentHelper.Populate(this, dr, prefix);
         }

@@ -1,5 +1,4 @@
 using System;
-using Adk;
 using System.Data;
 
 namespace VismaIntegration.StructClasses

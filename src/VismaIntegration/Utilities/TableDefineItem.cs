@@ -1,4 +1,3 @@
-using VismaIntegration.Constants;
 
 namespace VismaIntegration.Utilities
 {
