@@ -1361,6 +1361,33 @@ namespace VismaIntegration
             return sb.ToString();
         }
 
+        /// <summary>
+        /// GetSqlFields for this table's own type, for callers holding the table as a variable
+        /// (the generic forms cannot infer T there): with fieldsToUse the given properties, else
+        /// every property with ext-field mapping.
+        /// </summary>
+        public string[] GetSqlFields(string[] fieldsToUse, string tableAlias = null, string fieldPrefix = "", string[] fieldsToExclude = null)
+        {
+            return fieldsToUse == null
+                ? (string[])CallForThisType(nameof(GetSqlFields), 3, tableAlias, fieldPrefix, fieldsToExclude)
+                : (string[])CallForThisType(nameof(GetSqlFields), 4, fieldsToUse, tableAlias, fieldPrefix, fieldsToExclude);
+        }
+
+        /// <summary>
+        /// GetSqlSelectStatement for this table's own type.
+        /// </summary>
+        public string GetSqlSelectStatement(string[] fieldNames = null, string tableAlias = null, string prefix = "", int? topRecords = null)
+        {
+            return (string)CallForThisType(nameof(GetSqlSelectStatement), 4, fieldNames, tableAlias, prefix, topRecords);
+        }
+
+        private object CallForThisType(string genericMethod, int parameterCount, params object[] args)
+        {
+            var method = typeof(AdkBaseTable).GetMethods()
+                .Single(m => m.Name == genericMethod && m.IsGenericMethodDefinition && m.GetParameters().Length == parameterCount);
+            return method.MakeGenericMethod(GetType()).Invoke(this, args);
+        }
+
         #endregion ADK FUNCTIONS!
 
 

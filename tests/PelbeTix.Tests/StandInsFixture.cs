@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace PelbeTix.Tests
@@ -41,6 +42,10 @@ namespace PelbeTix.Tests
                 settings[key].Value = $"http://127.0.0.1:{webPort}/";
             cfg.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection does not re-read a configuration already loaded (a test run
+            // before this fixture, e.g. one using XmlSerializer, loads it): drop Mono's copy.
+            var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            configSystem?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(configSystem, null);
         }
 
         public string CompanyFolder(string name) => Path.Combine(CompaniesFolder, name);
