@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace PelbeTix.Tests
@@ -41,6 +42,10 @@ namespace PelbeTix.Tests
                 settings[key].Value = $"http://127.0.0.1:{webPort}/";
             cfg.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection rereads nothing once any section was read (e.g. by NLog in a
+            // test running alongside): drop its cached configuration.
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
 
         public string CompanyFolder(string name) => Path.Combine(CompaniesFolder, name);
