@@ -10,7 +10,7 @@ namespace LORRORO.Licensing.Helpers
 {
     public static class LicenseItemTokenEncoder
     {
-        private static string thesecret = "<JWT_SIGNING_SECRET>";
+        internal static string thesecret = "<JWT_SIGNING_SECRET>";
         public const string Claim_Name = "unique_name";
         public const string Claim_Email = "email";
         public const string Claim_Role = "role";
