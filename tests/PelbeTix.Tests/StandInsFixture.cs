@@ -7,6 +7,9 @@ using System.Linq;
 using System.Threading;
 using Xunit;
 
+// Windows Forms under Mono deadlocks when tests on several threads create controls: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PelbeTix.Tests
 {
     /// <summary>

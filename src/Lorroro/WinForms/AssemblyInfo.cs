@@ -4,18 +4,19 @@ using System.Reflection;
 namespace LORRORO.WinForms
 {
     /// <summary>
-    /// Title, version and file of the program (the entry assembly).
+    /// Title, version and file of the running program (the entry assembly; the executing assembly
+    /// when there is none, as in tests).
     /// </summary>
     public static class AssemblyInfo
     {
-        private static Assembly Program => Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
+        private static Assembly Assembly => Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
 
-        public static string Title => Program.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? Program.GetName().Name;
+        public static string Title => Assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? Assembly.GetName().Name;
 
-        public static string Version => Program.GetName().Version.ToString();
+        public static string Version => Assembly.GetName().Version.ToString();
 
-        public static string ExeName => Path.GetFileName(Program.Location);
+        public static string ExeNameWithPath => Assembly.Location;
 
-        public static string ExeNameWithPath => Program.Location;
+        public static string ExeName => Path.GetFileName(ExeNameWithPath);
     }
 }
