@@ -107,8 +107,10 @@ namespace PelbeTix.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
+                var dlg = Application.OpenForms.OfType<EnterLicenseTokenDialog>().SingleOrDefault(d => d.Visible);
+                if (dlg == null)
+                    return;
                 timer.Stop();
-                var dlg = Application.OpenForms.OfType<EnterLicenseTokenDialog>().Single();
                 dlg.TokenTB.Text = "  ";
                 dlg.AcceptButton.PerformClick();
                 refused = dlg.Visible && dlg.DialogResult == DialogResult.None && dlg.ErrorLabel.Text != "";
@@ -127,9 +129,16 @@ namespace PelbeTix.Tests
     {
         public LicensingServiceTests(StandInsFixture fixture) { }
 
+        /// <summary>
+        /// A form made by an earlier test on this thread leaves WinForms' context behind, whose
+        /// message loop doesn't run here: awaits must not return to it.
+        /// </summary>
+        internal static void LeaveWinFormsContext() => SynchronizationContext.SetSynchronizationContext(null);
+
         [Fact]
         public async Task VersionCheckAgainstTheRefusingServiceGivesNoVersion()
         {
+            LeaveWinFormsContext();
             var prefs = new LicensePreferences();
             Assert.True(prefs.TimeToCheckForNewVersion(2));
 
@@ -144,17 +153,17 @@ namespace PelbeTix.Tests
         [Fact]
         public async Task SupportCaseEndsInTheServiceRefusal()
         {
+            LeaveWinFormsContext();
             var client = new LicensingClient();
             await Assert.ThrowsAsync<WebAPIException>(() => client.GetSupportDetailsFor(Guid.Empty));
 
             var item = SupportItemHelper.CreateNew(LicenseItem.Create(AppConstants.AppId));
             item.AddFileItemFolder(AppDomain.CurrentDomain.BaseDirectory, "Inställningar");
             item.CompressItems();
-            var context = SynchronizationContext.Current;
             using (var dlg = new SupportCaseDialog(item, client))
             {
-                // the new form installed WinForms' context, whose message loop doesn't run here
-                SynchronizationContext.SetSynchronizationContext(context);
+                // the new form installed WinForms' context again
+                LeaveWinFormsContext();
                 var ex = await Assert.ThrowsAsync<WebAPIException>(() => dlg.SendAsync());
                 Assert.Equal(HttpStatusCode.Forbidden, ex.Status);
                 Assert.Equal(103, ex.ErrorCode);

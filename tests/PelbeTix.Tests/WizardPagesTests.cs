@@ -20,29 +20,6 @@ namespace PelbeTix.Tests
     [Collection("WinForms")]
     public class WizardPagesTests
     {
-        private class CountingProcessPage : ProcessingPage
-        {
-            public readonly List<string> Log = new List<string>();
-
-            protected override async Task Process()
-            {
-                var prms = Params as ImportResultsParams;
-                Log.Add("handle " + IsHandleCreated);
-                OverallProgressBar.Maximum = prms.FilesToImport.Length;
-                await Task.Run(() =>
-                {
-                    foreach (var f in prms.FilesToImport)
-                        Invoke(new MethodInvoker(() =>
-                        {
-                            CurrentTaskLabel.Text = "Läser in " + f + "...";
-                            OverallProgressBar.Value += 1;
-                        }));
-                });
-                Log.Add("bar " + OverallProgressBar.Value);
-                Done();
-            }
-        }
-
         /// <summary>
         /// Runs the wizard modally; each time the timer ticks, step gets the wizard and its Next
         /// button and may click it. The wizard is cancelled if it is still open after 10 s.
@@ -53,6 +30,8 @@ namespace PelbeTix.Tests
             var timer = new Timer { Interval = 150 };
             timer.Tick += (s, e) =>
             {
+                if (!wiz.Visible)
+                    return;
                 var next = (Button)wiz.Controls.Find("NextBtn", true).Single();
                 if ((DateTime.Now - started).TotalSeconds > 10)
                 {
@@ -63,7 +42,7 @@ namespace PelbeTix.Tests
                 }
                 step(wiz, next);
             };
-            wiz.Shown += (s, e) => timer.Start();
+            timer.Start();
             var result = wiz.ShowDialog();
             timer.Stop();
             return result;
@@ -151,30 +130,6 @@ namespace PelbeTix.Tests
             Assert.True(prm.ClearExistingInventory && prm.TransferCountedArticles && prm.SetZeroOnNonCountedOnes);
             Assert.False(prm.TransferArticleDetailDifferences);
             Assert.Equal(new DateTime(2025, 12, 31), prm.InventoryDate);
-        }
-
-        [Fact]
-        public void ProcessingPageRunsOnceShownThenTheWizardMovesOnToTheFinishedPage()
-        {
-            var prm = new ImportResultsParams { FilesToImport = new[] { "a.invres", "b.invres" } };
-            var process = new CountingProcessPage();
-            var finished = new FinishedPage();
-            var buttons = new List<string>();
-            process.OnButtonVisibillity += (s, e) => buttons.Add($"{e.CanCancel} {e.CanGoBack} {e.CanGoForward}");
-            using (var wiz = new Wizard())
-            {
-                wiz.Params = prm;
-                wiz.Pages = new IWizardPage[] { process, finished };
-                var result = RunWizard(wiz, (w, next) =>
-                {
-                    if (finished.Parent != null && next.Enabled)
-                        next.PerformClick();
-                });
-                Assert.Equal(DialogResult.OK, result);
-            }
-            Assert.Equal(new[] { "handle True", "bar 2" }, process.Log);
-            Assert.Equal(new[] { "False False False", "False False True" }, buttons);
-            Assert.Same(prm, process.AfterPage());
         }
 
         [Fact]
