@@ -216,6 +216,9 @@ namespace PelbeTix.Views
                 var rows = data.OrderBy(w => w.Group).ToArray();
 
                 ArticlesBS.DataSource = rows;
+                // Mono's grid keeps the property bindings of the designer's type until it is
+                // bound anew, and shows empty cells.
+                ArticlesDGV.DataSource = null;
                 ArticlesDGV.DataSource = this.ArticlesBS;
 
                 RowCountStatusbarLabel.Text = string.Format("Antal rader: {0}", rows.Length);
