@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts what the program needs here — the SQL Server stand-in and the web services stand-in
 # (stubs/) — and then the program on a sample company. Everything a run writes goes to ./run/
-# (the company folders and the stand-ins' data) and to ~/Lorroro/Prinerio (the program's data).
+# (the company folders, the stand-ins' data and, as its home folder, the program's data).
 #   ./run.sh                 the practice company Ovnbol2000
 #   ./run.sh Lagerbolaget    the other sample company
 #   ./run.sh --select        no /ftg: the program asks for the company
@@ -24,7 +24,7 @@ until grep -q LISTENING run/sql.out && grep -q LISTENING run/web.out; do
 done
 
 if [ "$company" = "--select" ]; then
-  mono src/bin/Debug/net48/PelbeTix.exe
+  HOME="$PWD/run/home" mono src/bin/Debug/net48/PelbeTix.exe
 else
-  mono src/bin/Debug/net48/PelbeTix.exe /ftg "$PWD/run/Companies/$company"
+  HOME="$PWD/run/home" mono src/bin/Debug/net48/PelbeTix.exe /ftg "$PWD/run/Companies/$company"
 fi

@@ -1,3 +1,6 @@
+using LORRORO.Licensing;
+using PelbeTix.Managers;
+using PelbeTix.Models;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -30,6 +33,14 @@ namespace PelbeTix.Tests
             WorkFolder = Path.Combine(Path.GetTempPath(), "pelbetix-tests-" + Guid.NewGuid().ToString("N"));
             CompaniesFolder = Path.Combine(WorkFolder, "Companies");
             CopyFolder(Path.Combine(RepoRoot, "stubs", "Companies"), CompaniesFolder);
+            // The program keeps each company's data under My Documents: start the tests without
+            // what earlier runs left there for the sample companies.
+            foreach (var company in Directory.GetDirectories(CompaniesFolder))
+            {
+                var data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Lorroro", "Prinerio", Path.GetFileName(company));
+                if (Directory.Exists(data))
+                    Directory.Delete(data, true);
+            }
 
             // The program reads its settings from this assembly's App.config: start the
             // stand-ins on the ports given there.
@@ -40,6 +51,22 @@ namespace PelbeTix.Tests
         }
 
         public string CompanyFolder(string name) => Path.Combine(CompaniesFolder, name);
+
+        /// <summary>
+        /// Opens a sample company as the program does at its start (Program, MainForm.InitErp and
+        /// MainForm_Load), without the window.
+        /// </summary>
+        public void OpenCompany(string name)
+        {
+            ApplicationController.Me.Init();
+            AdminManager.Init(CompanyFolder(name));
+            AppPreferences.Load();
+            AdminPreferences.Load();
+            UIPreferences.Load();
+            LicensePreferences.Load(DataManager.Me.GetAppFile(AppFiles.PreferencesFolder));
+            ApplicationController.Me.LoadLicense();
+            DataManager.Me.ServerDb3 = Path.Combine(DataManager.Me.GetAppFile(AppFiles.DataFolder), "PelbeTix.db3");
+        }
 
         /// <summary>
         /// Waits while another test run holds the port (the stand-in then exits at once).
