@@ -239,6 +239,12 @@ namespace AdkNetWrapper
                     return Error(NoCurrentRecord);
                 if (d.Changed.Count == 0)
                     return Error(0);
+                // Inventory_article as in the ADK: a counted quantity marks the article counted,
+                // clearing that mark clears the count.
+                if (d.TableId == 102 && d.Changed.Contains("TMPINVANT") && d.Changed.Add("INVFLG"))
+                    d.Values["INVFLG"] = true;
+                else if (d.TableId == 102 && d.Changed.Contains("INVFLG") && !Convert.ToBoolean(d.Values["INVFLG"]) && d.Changed.Add("TMPINVANT"))
+                    d.Values["TMPINVANT"] = 0m;
                 var columns = d.Changed.ToList();
                 using (var connection = Open())
                 {
