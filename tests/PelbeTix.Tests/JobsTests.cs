@@ -39,9 +39,11 @@ namespace PelbeTix.Tests
         }
 
         /// <summary>ProcessExportPage: clear the server, then write the basis.</summary>
-        private static ExportArticlesParams Export(params string[] groups)
+        private static ExportArticlesParams Export(params string[] groups) => Export(groups, new string[0]);
+
+        private static ExportArticlesParams Export(string[] groups, string[] places)
         {
-            var p = new ExportArticlesParams { ArticleGroups = groups, ClearArticlesOnServer = true, BasisFileName = Guid.NewGuid().ToString("N") + AppConstants.InventoryBaseFileExtention };
+            var p = new ExportArticlesParams { ArticleGroups = groups, PlacesInStock = places, ClearArticlesOnServer = true, BasisFileName = Guid.NewGuid().ToString("N") + AppConstants.InventoryBaseFileExtention };
             DataManager.Me.ClearInventoryTransactions();
             DataManager.Me.ClearArticlesOnServer();
             DataManager.Me.ExportInventoryBasis(p);
@@ -104,16 +106,16 @@ namespace PelbeTix.Tests
             File.WriteAllLines(Path.Combine(skFolder, "Warehouses.txt"), new[] { "Warehouse\tWarehouseLocation\tBarcode", "HUVUD\tH-A-01\tLOC-A01" });
             Open("Lagerbolaget", "Pro");
 
-            var p = Export("KONTOR", "DRYCK");
+            var p = Export(new[] { "KONTOR", "DRYCK" }, new[] { "H-A-01", "H-A-03", "H-A-04", "F-K-01", "F-K-02", "H-B-01" });
 
             var file = Path.Combine(DataManager.Me.GetAppFile(AppFiles.InventoryBasisFolder), p.BasisFileName);
             Assert.Equal(file, Path.Combine(p.DestinationFolder, p.BasisFileName));
             using (var basis = new SQLiteController(file))
             using (var server = new SQLiteController(DataManager.Me.ServerDb3))
             {
-                // K104 is inactive, S900 no stock article, E* in another group
+                // K101 on another place, K104 inactive, S900 no stock article, E* in another group
                 var arts = basis.Db.Table<Article>().ToList().Select(a => a.ArtNo).OrderBy(a => a);
-                Assert.Equal(new[] { "D200", "D201", "D202", "K100", "K101", "K103" }, arts);
+                Assert.Equal(new[] { "D200", "D201", "D202", "K100", "K103" }, arts);
                 Assert.Equal(arts, server.Db.Table<Article>().ToList().Select(a => a.ArtNo).OrderBy(a => a));
                 Assert.Equal("17391234500014", basis.Db.Find<Article>("K100").Package_barcode);
 
