@@ -637,7 +637,7 @@ namespace PelbeTix.Views
             {
                 // The splash is closed first so the licence dialog is not hidden behind it.
                 SplashWindow.KillSplash(true, 1200);
-                if (EnterLicenseTokenDialog.EnterLicense(ApplicationController.Me.License, "YOUR_PRODUCT_ID", out string newToken))
+                if (EnterLicenseTokenDialog.EnterLicense(ApplicationController.Me.License, AppConstants.AppId, out string newToken))
                 {
                     LicensePreferences.Me.LicenseToken = newToken;
                     LicensePreferences.Me.Save(DataManager.Me.GetAppFile(AppFiles.PreferencesFolder));
@@ -663,7 +663,7 @@ namespace PelbeTix.Views
         {
             try
             {
-                if (ViewLicenseDialog.ViewLicense(ApplicationController.Me.License, "YOUR_PRODUCT_ID", out string newToken))
+                if (ViewLicenseDialog.ViewLicense(ApplicationController.Me.License, AppConstants.AppId, out string newToken))
                 {
                     LicensePreferences.Me.LicenseToken = newToken;
                     LicensePreferences.Me.Save(DataManager.Me.GetAppFile(AppFiles.PreferencesFolder));
@@ -956,7 +956,7 @@ namespace PelbeTix.Views
 
         private async Task CheckForNewVersion()
         {
-            var version = await AppVersionHelper.GetAppVersion("YOUR_PRODUCT_ID");
+            var version = await AppVersionHelper.GetAppVersion(AppConstants.AppId);
             if (version != null && version.IsMainAssemblyVersionTooOld())
             {
                 VersionToastHelper.NewVersionToast(version);
