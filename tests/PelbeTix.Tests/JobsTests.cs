@@ -41,9 +41,9 @@ namespace PelbeTix.Tests
         /// <summary>ProcessExportPage: clear the server, then write the basis.</summary>
         private static ExportArticlesParams Export(params string[] groups) => Export(groups, new string[0]);
 
-        private static ExportArticlesParams Export(string[] groups, string[] places)
+        private static ExportArticlesParams Export(string[] groups, string[] places, string priceList = null)
         {
-            var p = new ExportArticlesParams { ArticleGroups = groups, PlacesInStock = places, ClearArticlesOnServer = true, BasisFileName = Guid.NewGuid().ToString("N") + AppConstants.InventoryBaseFileExtention };
+            var p = new ExportArticlesParams { ArticleGroups = groups, PlacesInStock = places, PriceList = priceList ?? AdminPreferences.Me.PriceList, ClearArticlesOnServer = true, BasisFileName = Guid.NewGuid().ToString("N") + AppConstants.InventoryBaseFileExtention };
             DataManager.Me.ClearInventoryTransactions();
             DataManager.Me.ClearArticlesOnServer();
             DataManager.Me.ExportInventoryBasis(p);
@@ -105,8 +105,11 @@ namespace PelbeTix.Tests
             Directory.CreateDirectory(skFolder);
             File.WriteAllLines(Path.Combine(skFolder, "Warehouses.txt"), new[] { "Warehouse\tWarehouseLocation\tBarcode", "HUVUD\tH-A-01\tLOC-A01" });
             Open("Lagerbolaget", "Pro");
+            // the saved list lacks K103's price: the wizard's choice (STD) is what counts
+            AdminPreferences.Me.PriceList = "KAMPANJ";
+            DataManager.Me.FetchDataFromAdmin();
 
-            var p = Export(new[] { "KONTOR", "DRYCK" }, new[] { "H-A-01", "H-A-03", "H-A-04", "F-K-01", "F-K-02", "H-B-01" });
+            var p = Export(new[] { "KONTOR", "DRYCK" }, new[] { "H-A-01", "H-A-03", "H-A-04", "F-K-01", "F-K-02", "H-B-01" }, "STD");
 
             var file = Path.Combine(DataManager.Me.GetAppFile(AppFiles.InventoryBasisFolder), p.BasisFileName);
             Assert.Equal(file, Path.Combine(p.DestinationFolder, p.BasisFileName));

@@ -158,6 +158,13 @@ namespace PelbeTix.Managers
                     throw new Exception("Det finns ingen data från Visma Administration som kan sparas som inventeringsunderlag.");
                 }
 
+                // The articles in memory carry the prices of the saved price list; the basis takes
+                // those of the list chosen in the wizard.
+                if (!string.IsNullOrWhiteSpace(exportParams.PriceList) && exportParams.PriceList != AdminPreferences.Me.PriceList)
+                {
+                    AdminArticles = AdminManager.Me.GetArticles(exportParams.PriceList);
+                }
+
                 // Runs before anything is written, so the Flag values in the accounting system are
                 // reset before the new count starts.
                 if (exportParams.ClearInventoryInAdmin)
