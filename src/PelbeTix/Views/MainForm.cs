@@ -130,7 +130,8 @@ namespace PelbeTix.Views
 
                 GridOptionsBS.DataSource = gridoptions;
                 // OnPropertyChanged writes each checkbox to gridoptions as soon as it toggles, not
-                // on validation. CurrentItemChanged then re-filters straight away.
+                // on validation. ListChanged then re-filters straight away (Mono raises no
+                // CurrentItemChanged when the current item's property changes).
                 NotExportedChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowNotExported), true, DataSourceUpdateMode.OnPropertyChanged);
                 NotCountedChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowNotCounted), true, DataSourceUpdateMode.OnPropertyChanged);
                 WithDiffChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowCountedWithDiff), true, DataSourceUpdateMode.OnPropertyChanged);
@@ -138,7 +139,7 @@ namespace PelbeTix.Views
                 ShouldBeCountedChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowShouldBeCounted), true, DataSourceUpdateMode.OnPropertyChanged);
                 InactiveChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowInactiveOnes), true, DataSourceUpdateMode.OnPropertyChanged);
                 NonStockGoodsChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowNonStockGoods), true, DataSourceUpdateMode.OnPropertyChanged);
-                this.GridOptionsBS.CurrentItemChanged += GridOptionsBS_CurrentItemChanged;
+                this.GridOptionsBS.ListChanged += GridOptionsBS_CurrentItemChanged;
 
                 // The checkbox colours come from GridOptions, the same values CellFormatting uses,
                 // so the checkboxes serve as a legend for the grid colours.
@@ -215,10 +216,11 @@ namespace PelbeTix.Views
                 // group.
                 var rows = data.OrderBy(w => w.Group).ToArray();
 
-                ArticlesBS.DataSource = rows;
                 // Mono's grid keeps the property bindings of the designer's type until it is
-                // bound anew, and shows empty cells.
+                // bound anew, and shows empty cells; unbound first, a shorter list doesn't move
+                // its current cell out of range.
                 ArticlesDGV.DataSource = null;
+                ArticlesBS.DataSource = rows;
                 ArticlesDGV.DataSource = this.ArticlesBS;
 
                 RowCountStatusbarLabel.Text = string.Format("Antal rader: {0}", rows.Length);
@@ -1054,6 +1056,9 @@ namespace PelbeTix.Views
 
                 grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = backColor;
                 grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = foreColor;
+                // The cell's Style shows from the next paint on; this paint uses e.CellStyle.
+                e.CellStyle.BackColor = backColor;
+                e.CellStyle.ForeColor = foreColor;
             }
             catch (Exception ex)
             {
