@@ -9,7 +9,11 @@ namespace LORRORO.Helpers
         /// </summary>
         public static void ShellOpen(string pathOrUrl)
         {
-            Process.Start(new ProcessStartInfo(pathOrUrl) { UseShellExecute = true });
+            // Mono's shell open finds no program for a web address or folder: xdg-open (xdg-utils) does.
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + pathOrUrl + "\"");
+            else
+                Process.Start(new ProcessStartInfo(pathOrUrl) { UseShellExecute = true });
         }
     }
 }
