@@ -11,8 +11,6 @@ namespace LORRORO.Helpers
         /// </summary>
         public static long ToUnixTimeStamp(this DateTime dateTime)
         {
-            if (dateTime == DateTime.MinValue || dateTime == DateTime.MaxValue)
-                return (long)(DateTime.SpecifyKind(dateTime, DateTimeKind.Utc) - Epoch).TotalSeconds;
             return (long)(dateTime.ToUniversalTime() - Epoch).TotalSeconds;
         }
     }
