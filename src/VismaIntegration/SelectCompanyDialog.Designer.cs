@@ -75,7 +75,6 @@ namespace VismaIntegration
             this.CompaniesList.Size = new System.Drawing.Size(492, 292);
             this.CompaniesList.StandardTab = true;
             this.CompaniesList.TabIndex = 0;
-            this.CompaniesList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CompaniesList_KeyDown);
             // 
             // CompaniesListContextMenu
             // 
@@ -269,12 +268,14 @@ namespace VismaIntegration
             this.Controls.Add(this.BaseFolderTB);
             this.Controls.Add(this.CompaniesList);
             this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SelectCompanyDialog";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Val av företag";
             this.Load += new System.EventHandler(this.SelectCompanyDialog_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CompaniesList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.CompaniesList)).EndInit();
             this.CompaniesListContextMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.CompaniesBS)).EndInit();

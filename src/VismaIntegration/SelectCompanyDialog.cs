@@ -119,7 +119,11 @@ namespace VismaIntegration
                 // folder.
                 BaseFolderTB.Text = _cl.BaseFolder;
 
+                // Mono's grid keeps the property bindings of the designer's type until it is
+                // bound anew, and shows empty cells.
+                CompaniesList.DataSource = null;
                 CompaniesBS.DataSource = _cl.Companies;
+                CompaniesList.DataSource = CompaniesBS;
 
                 // Position is set after DataSource, because assigning a new source resets it.
                 // Array.IndexOf compares with Equals. At -1 the position is left unchanged.
@@ -167,10 +171,12 @@ namespace VismaIntegration
         private void CompaniesList_KeyDown(object sender, KeyEventArgs e)
         {
             // trigga som ok
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && CompaniesList.Focused)
             {
-                // Handled keeps the grid from moving down a row on Enter, so the returned company
-                // is the highlighted one. Setting DialogResult closes the modal dialog.
+                // The form previews the keys (KeyPreview), and Handled keeps the grid from moving
+                // down a row on Enter, so the returned company is the highlighted one; Mono's grid
+                // moves even when its own KeyDown is handled. Setting DialogResult closes the
+                // modal dialog.
                 e.Handled = true;
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }

@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using VismaIntegration;
 using Xunit;
 using VIS = VismaIntegration.StructClasses;
@@ -193,6 +195,15 @@ namespace PelbeTix.Tests
                 dialog.Show();
                 Assert.Equal("Lagerbolaget AB", dialog.SelectedCompany.CompanyName);
                 Assert.Equal(_fx.CompanyFolder("Lagerbolaget"), dialog.SelectedCompany.FullPath);
+
+                // the rows show the companies, and Enter in the list chooses the highlighted row
+                var grid = dialog.Controls.OfType<DataGridView>().Single();
+                Assert.Equal("Lagerbolaget AB", grid.Rows[0].Cells["companyNameDataGridViewTextBoxColumn"].FormattedValue);
+                grid.Focus();
+                var enter = Message.Create(grid.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Enter, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { enter });
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal("Lagerbolaget AB", dialog.SelectedCompany.CompanyName);
             }
             var list = new AdkCompanyList(AdminVariant.Admin2000);
             list.DetectCompanies(_fx.CompaniesFolder);
