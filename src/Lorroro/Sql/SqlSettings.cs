@@ -109,8 +109,8 @@ namespace Lorroro.Sql
         }
         public string Password
         {
-            get;
-            set;
+            get { return passwordplain; }
+            set { passwordplain = value; }
         }
         public int ConnectionTimeout
         {
