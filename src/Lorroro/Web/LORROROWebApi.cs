@@ -25,6 +25,10 @@ namespace LORRORO.Web {
         /// </summary>
         protected static HttpClient client = new HttpClient();
         /// <summary>
+        /// Carries no default headers, so a download from a full URL sends none of the API headers.
+        /// </summary>
+        private static readonly HttpClient downloadClient = new HttpClient();
+        /// <summary>
         /// Holds the raw body of the last successful DoPostAsync reply. The other verbs leave it
         /// unchanged.
         /// </summary>
@@ -395,7 +399,8 @@ namespace LORRORO.Web {
             try {
                 Uri url = new Uri(aUrl);
                 this.RequestUrl = url.ToString();
-                HttpResponseMessage response = await client.GetAsync(url);
+                HttpResponseMessage response = await downloadClient.GetAsync(url);
+                response.EnsureSuccessStatusCode();
                 #region Om nedladdad fil redan finns lokalt så ta bort denna filen först och ladda sedan ner ersättningsfilen.
                 // FileMode.CreateNew below throws IOException when the file already exists, so an
                 // existing copy is deleted first.
@@ -448,8 +453,9 @@ namespace LORRORO.Web {
             try {
                 Uri url = new Uri(aUrl);
                 this.RequestUrl = url.ToString();
-                //Retry/transienterror-hanteringen sker internt i client.GetAsync
-                HttpResponseMessage response = await client.GetAsync(url);
+                //Retry/transienterror-hanteringen sker internt i downloadClient.GetAsync
+                HttpResponseMessage response = await downloadClient.GetAsync(url);
+                response.EnsureSuccessStatusCode();
                 // ToArray copies the buffered bytes, so the returned array stays valid after the
                 // stream is disposed.
                 using (MemoryStream ms = new MemoryStream()) {
@@ -598,7 +604,11 @@ namespace LORRORO.Web {
         protected virtual WebAPIError ConvertError(string errStr, HttpStatusCode statusCode) {
             WebAPIError webError = null;
             if(!String.IsNullOrWhiteSpace(errStr)) {
-                webError = JsonConvert.DeserializeObject<WebAPIError>(errStr);
+                try {
+                    webError = JsonConvert.DeserializeObject<WebAPIError>(errStr);
+                } catch (JsonException) {
+                    webError = null;
+                }
             }
             if(webError == null) {
                 webError = new WebAPIError();
