@@ -78,9 +78,10 @@ namespace LORRORO.WinForms
                 // attached to them.
                 AvailibleColumns.Clear();
                 VisibleColumns.Clear();
-                for (int i = 0; i < Grid.ColumnCount; i++)
+                List<DataGridViewColumn> ordered = Grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+                for (int i = 0; i < ordered.Count; i++)
                 {
-                    DataGridViewColumn col = Grid.Columns[i];
+                    DataGridViewColumn col = ordered[i];
 
                     // Columns in InvisibleColumns go into neither list, so this dialog can neither
                     // show nor hide them.
