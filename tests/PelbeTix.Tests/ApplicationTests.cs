@@ -45,10 +45,10 @@ namespace PelbeTix.Tests
             Assert.Equal("Verktyg", hammer.GroupName);
             Assert.Contains(dm.AdminArticles, a => a.Number == "1005");
 
-            // List B has no base price for 1005: the article is left out.
+            // List B has no base price for 1005: the article is kept, with no price.
             dm = Fetch("Ovnbol2000", "B");
             Assert.Equal(151.2m, dm.AdminArticles.Single(a => a.Number == "1001").Price);
-            Assert.DoesNotContain(dm.AdminArticles, a => a.Number == "1005");
+            Assert.Equal(0m, dm.AdminArticles.Single(a => a.Number == "1005").Price);
         }
 
         [Fact]

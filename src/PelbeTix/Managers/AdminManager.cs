@@ -151,14 +151,13 @@ namespace PelbeTix.Managers
 
                     var sql = new StringBuilder();
                     sql.Append(artvi.GetSqlSelectStatement(fields.ToArray()));
+                    // The price-list condition sits in the join, so articles without a base price
+                    // row in this list are kept with no price. With an empty priceList the
+                    // condition compares against an empty string.
                     sql.Append(" a left join pris p on a.artnr = p.artnr ");
+                    sql.Append(" and p.prisl = '" + SqlEscape(priceList) + "' and p.grund = 1 ");
                     sql.Append(" left join artnote an on a.artnr = an.artnr ");
                     sql.Append(" left join artgrp ag on a.artgrp = ag.artgrp ");
-                    // The price-list condition sits in the where clause, so articles without a
-                    // base price row in this list are left out even though the join is a left
-                    // join. With an empty priceList the condition compares against an empty
-                    // string.
-                    sql.Append("where p.prisl = '" + SqlEscape(priceList) + "' and p.grund = 1 ");
                     sql.Append("order by a.artgrp, a.artnr ");
 
                     // One row per article, or more if the joined tables hold several matches for
