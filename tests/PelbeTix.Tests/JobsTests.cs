@@ -2,13 +2,17 @@ using LORRORO.Licensing.DTO;
 using PelbeTix.DataModels.Admin;
 using PelbeTix.Managers;
 using PelbeTix.Models;
+using PelbeTix.Views.Wizards;
 using Prinerio.DataModels.SQLite;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 namespace PelbeTix.Tests
@@ -180,6 +184,31 @@ namespace PelbeTix.Tests
             Assert.Equal(VisualStatus.ShouldHaveBeenCounted, a["1003"].VisualStatus);
             Assert.Equal(VisualStatus.NotExported, a["2001"].VisualStatus);
             Assert.Null(a["2001"].QuantityCounted);
+        }
+
+        [Fact]
+        public void AnImportThatFailsOnThePageLeavesTheNextImportWorking()
+        {
+            Open("Ovnbol2000", null);
+            Export("VERKT");
+            var broken = Path.Combine(DataManager.Me.GetAppFile(AppFiles.InventoryResultsFolder), "trasig" + AppConstants.InventoryResultFileExtention);
+            File.WriteAllText(broken, "inte en databas");
+            using (var form = new Form())
+            {
+                var page = new ProcessImportPage { Params = new ImportResultsParams { FilesToImport = new[] { Path.GetFileName(broken) } } };
+                form.Controls.Add(page);
+                form.Show();
+                // The form installed Mono's WinForms context, which posts to the thread of the first test that made a control.
+                SynchronizationContext.SetSynchronizationContext(null);
+                var run = (Task)typeof(ProcessImportPage).GetMethod("Process", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                while (!run.IsCompleted)
+                    Application.DoEvents();
+                Assert.True(run.IsFaulted);
+            }
+            File.Delete(broken);
+
+            // 20 counts raise the progress event, which must no longer reach the closed page.
+            Import(WriteResult(Enumerable.Repeat(Count("1001", 1), 20).ToArray(), new Article[0], new BarcodeChanges[0]));
         }
 
         /// <summary>Export EMB, count E300 short and an unrecorded batch of E303, then TransferInvProcessPage's steps.</summary>

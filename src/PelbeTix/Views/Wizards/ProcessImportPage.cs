@@ -52,32 +52,38 @@ namespace PelbeTix.Views.Wizards
                     Directory.CreateDirectory(prsFolder);
 
                     DataManager.Me.OnImportTransaction += Me_OnImportTransaction;
-                    foreach (var impfile in prms.FilesToImport)
+                    try
                     {
-                        Invoke(new MethodInvoker(() =>
-                            {
-                                CurrentTaskLabel.Text = "Läser in " + Path.GetFileName(impfile) + "...";
-                                OverallProgressBar.Value += 1;
-                            }));
-
-                        // Entries in FilesToImport are combined with the results folder; an
-                        // absolute path there replaces it.
-                        var filepath = Path.Combine(DataManager.Me.GetAppFile(AppFiles.InventoryResultsFolder),impfile);
-                        // The file is moved only after a successful import, so a failed file stays
-                        // for the next run.
-                        DataManager.Me.ImportInventoryResult(filepath);
-                        //move to processed
-                        var destFile = Path.Combine(prsFolder, impfile);
-                        // File.Move fails when the target exists, so an earlier copy with the same
-                        // name is replaced.
-                        if (File.Exists(destFile))
+                        foreach (var impfile in prms.FilesToImport)
                         {
-                            File.Delete(destFile);
+                            Invoke(new MethodInvoker(() =>
+                                {
+                                    CurrentTaskLabel.Text = "Läser in " + Path.GetFileName(impfile) + "...";
+                                    OverallProgressBar.Value += 1;
+                                }));
+
+                            // Entries in FilesToImport are combined with the results folder; an
+                            // absolute path there replaces it.
+                            var filepath = Path.Combine(DataManager.Me.GetAppFile(AppFiles.InventoryResultsFolder),impfile);
+                            // The file is moved only after a successful import, so a failed file stays
+                            // for the next run.
+                            DataManager.Me.ImportInventoryResult(filepath);
+                            //move to processed
+                            var destFile = Path.Combine(prsFolder, impfile);
+                            // File.Move fails when the target exists, so an earlier copy with the same
+                            // name is replaced.
+                            if (File.Exists(destFile))
+                            {
+                                File.Delete(destFile);
+                            }
+                            File.Move(filepath, destFile);
                         }
-                        File.Move(filepath, destFile);
                     }
-                    // Skipped if any import throws, leaving the handler attached.
-                    DataManager.Me.OnImportTransaction -= Me_OnImportTransaction;
+                    finally
+                    {
+                        // Runs even if an import throws, so the handler is always detached.
+                        DataManager.Me.OnImportTransaction -= Me_OnImportTransaction;
+                    }
                 }));
             }
             catch (AggregateException ex)
