@@ -175,7 +175,7 @@ namespace StockKeeper.Models
             sb.AppendLine("where");
             if (!string.IsNullOrWhiteSpace(extraWhereExpression))
             {
-                sb.AppendLine(extraWhereExpression + " ");
+                sb.AppendLine(extraWhereExpression + " and");
             }
             sb.AppendLine("arttr_fl = 1 and");
             sb.AppendLine("(makul = 0 or makul = null)");
