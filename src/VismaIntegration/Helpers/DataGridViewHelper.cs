@@ -15,7 +15,7 @@ namespace VismaIntegration.Helpers
             if (dgv == null)
                 return;
 
-            for (int i = 0; i < dgv.ColumnCount - 1; i++)
+            for (int i = 0; i < dgv.ColumnCount; i++)
             {
                 var headerText = obj.GetAdkLabelText(dgv.Columns[i].DataPropertyName);
 
