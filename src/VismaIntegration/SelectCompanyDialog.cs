@@ -274,8 +274,8 @@ namespace VismaIntegration
                 var company = this.SelectedCompany;
 
                 // For example, C:\Prog\App.exe gives "C:\Prog\App.exe" /ftg followed by the
-                // company's FullPath, which is not quoted.
-                Clipboard.SetText($"{path} /ftg {company.FullPath}");
+                // company's FullPath, which is quoted.
+                Clipboard.SetText($"{path} /ftg \"{company.FullPath}\"");
             }
             catch (Exception ex)
             {
