@@ -99,7 +99,14 @@ namespace ConfigBucketClient.ServiceManagers
             BucketError bucketError = null;
             if (!String.IsNullOrWhiteSpace(errStr))
             {
-                bucketError = JsonConvert.DeserializeObject<BucketError>(errStr);
+                try
+                {
+                    bucketError = JsonConvert.DeserializeObject<BucketError>(errStr);
+                }
+                catch (JsonException)
+                {
+                    bucketError = null;
+                }
             }
             if (bucketError == null)
             {

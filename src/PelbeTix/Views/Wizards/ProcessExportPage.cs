@@ -49,11 +49,16 @@ namespace PelbeTix.Views.Wizards
                         CurrentTaskLabel.Text = "Skapar inventeringsunderlag...";
                         OverallProgressBar.Value += 1;
                     }));
-                    // Handler is attached only for this export; if the export throws, the detach
-                    // below is skipped.
+                    // Handler is attached only for this export, and detached even if it throws.
                     DataManager.Me.OnExportArticle += Me_OnExportArticle;
-                    DataManager.Me.ExportInventoryBasis(prms);
-                    DataManager.Me.OnExportArticle -= Me_OnExportArticle;
+                    try
+                    {
+                        DataManager.Me.ExportInventoryBasis(prms);
+                    }
+                    finally
+                    {
+                        DataManager.Me.OnExportArticle -= Me_OnExportArticle;
+                    }
                 }));
 
                 // The ConfigBucket choice is asked once, then saved so later runs take the stored

@@ -34,7 +34,7 @@ namespace PelbeTix.Views.Wizards
                     // finally, so it is released even when a step throws.
                     AdminManager.Me.AdkDb.Connect();
                     // Progress events from the data layer drive the per-step bar; the handler is
-                    // removed only on success, so after a failure it stays attached.
+                    // removed in the outer finally.
                     DataManager.Me.OnProgress += Me_OnProgress;
                     // Each step is awaited before the next starts, so the old count is cleared
                     // before barcodes, differences and quantities are sent, and zeroing runs last.
@@ -104,7 +104,6 @@ namespace PelbeTix.Views.Wizards
                             DataManager.Me.SetZeroOnTheOthers(setZeroParams);
                         }
                     });
-                    DataManager.Me.OnProgress -= Me_OnProgress;
                     Done();
                 }
                 catch (AggregateException ex)
@@ -123,6 +122,7 @@ namespace PelbeTix.Views.Wizards
             }
             finally
             {
+                DataManager.Me.OnProgress -= Me_OnProgress;
                 AdminManager.Me.AdkDb.Disconnect(false);
             }
         }
