@@ -1,5 +1,5 @@
 // account sign-in stand-in (plain)
-// Stands in for the maker's account service (GAPS §2.4 A1–A9, base path api/) as AccountClient
+// Stands in for the maker's account service (base path api/) as AccountClient
 // calls it. Accounts are made through the create call (POST api/Account) and kept in
 // <data>/accounts.json; authenticate checks the password and hands out an opaque random token
 // (kept in memory) that the ConfigBucket part accepts as Bearer. No e-mail is sent: the

@@ -1,5 +1,5 @@
 // ConfigBucket document store replacement (small working replacement)
-// Replaces the maker's ConfigBucket service (GAPS §6.3) for the program's BucketClient: every call
+// Replaces the maker's ConfigBucket service for the program's BucketClient: every call
 // needs "Authorization: Bearer <token>" from the account stand-in's authenticate; the token's
 // e-mail is the user. Documents (with their content, base64 in JSON, kept byte-exact) are stored
 // per user and app id, one JSON file each, under <data>/bucket/<user guid>/<document id>.json;

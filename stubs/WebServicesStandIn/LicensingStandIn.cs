@@ -1,5 +1,5 @@
 // licensing service stand-in: refuses every call
-// Stands in for the maker's licensing service (GAPS §5.4). Every request under api/licensing/,
+// Stands in for the maker's licensing service. Every request under api/licensing/,
 // any method (GET apps/{appId}/version, PUT apps/version, GET licenses/{guid}/token,
 // POST devices/activate, GET support/{guid}, POST support, POST users/signin, and anything else
 // there), is answered 403 with a WebAPIError body, after its whole body has been read (support
