@@ -135,9 +135,9 @@ namespace LORRORO.Sql {
 
       try {
         if(File.Exists(fileName)) {
-          var connectoinParamsSerializer = new XmlSerializer(typeof(ConnectionParams));
+          var connectionParamsSerializer = new XmlSerializer(typeof(ConnectionParams));
           using (TextReader reader = new StreamReader(fileName)) {
-            loadedParams = (ConnectionParams)connectoinParamsSerializer.Deserialize(reader);
+            loadedParams = (ConnectionParams)connectionParamsSerializer.Deserialize(reader);
             reader.Close();
           }
         }
@@ -159,9 +159,9 @@ namespace LORRORO.Sql {
         if(file.Exists)
           file.Delete();
 
-        var connectoinParamsSerializer = new XmlSerializer(typeof(ConnectionParams));
+        var connectionParamsSerializer = new XmlSerializer(typeof(ConnectionParams));
         using (TextWriter textWriter = new StreamWriter(fileName)) {
-          connectoinParamsSerializer.Serialize(textWriter, this);
+          connectionParamsSerializer.Serialize(textWriter, this);
         }
         return this;
       } catch(Exception e) {

@@ -460,9 +460,9 @@ namespace LORRORO.Licensing.DTO
         /// </summary>
         public override int GetHashCode()
         {
-            int headsh = AppOptionGuid.GetHashCode();
+            int guidhash = AppOptionGuid.GetHashCode();
             int namehash = Name == null ? 0 : Name.GetHashCode();
-            return headsh ^ namehash;
+            return guidhash ^ namehash;
         }
 
         private void FirePropertyChanged([CallerMemberName] string propertyName = "")

@@ -12,10 +12,10 @@ namespace LORRORO.Licensing.Helpers
             if (lic_user == null)
                 return string.Empty;
 
-            XmlSerializer xz = new XmlSerializer(typeof(LicenseUser));
+            XmlSerializer serializer = new XmlSerializer(typeof(LicenseUser));
             using (MemoryStream workStream = new MemoryStream())
             {
-                xz.Serialize(workStream, lic_user);
+                serializer.Serialize(workStream, lic_user);
 
                 return Encoding.UTF8.GetString(workStream.ToArray());
             }
@@ -28,10 +28,10 @@ namespace LORRORO.Licensing.Helpers
 
             try
             {
-                XmlSerializer xz = new XmlSerializer(typeof(LicenseUser));
+                XmlSerializer serializer = new XmlSerializer(typeof(LicenseUser));
                 using (MemoryStream workStream = new MemoryStream(Encoding.UTF8.GetBytes(str)))
                 {
-                    return (LicenseUser)xz.Deserialize(workStream);
+                    return (LicenseUser)serializer.Deserialize(workStream);
                 }
             }
             catch
