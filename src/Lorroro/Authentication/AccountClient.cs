@@ -91,7 +91,7 @@ namespace LORRORO.Authentication
                 // A blank email leaves the parameter out of the query entirely.
                 if (!string.IsNullOrWhiteSpace(eMail)) p["email"] = eMail;
 
-                return await this.DoGetAsync<Account>(CreateAccountPath, p);
+                return await this.DoGetAsync<Account>(GetAccountPath, p);
             }
             catch (Exception ex)
             {
@@ -108,7 +108,7 @@ namespace LORRORO.Authentication
 
                 // Here the query goes in as its URL-encoded string, which is empty when no
                 // oldEmail is given.
-                await this.DoPutAsync<Account, Account>(CreateAccountPath, account, p.ToString());
+                await this.DoPutAsync<Account, Account>(UpdateAccountPath, account, p.ToString());
                 return true;
             }
             catch (Exception ex)
