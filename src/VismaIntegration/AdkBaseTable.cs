@@ -380,14 +380,14 @@ namespace VismaIntegration
         {
             // Field index 0 is taken as the record key. It supplies both the column in the where
             // clause and the value bound to @rec_key.
-            int tableIdx = 0;
+            int keyFieldIdx = 0;
             var query = new StringBuilder();
             query.AppendLine("select ");
             var fieldName = $" {this.GetAdkFieldName(PropertyNameFromFieldIndex(fieldIdx))} ";
             query.AppendLine(fieldName);
             query.AppendLine($"from {this.GetAdkTableName()} ");
             query.AppendLine("where");
-            query.AppendLine(this.GetAdkFieldName(PropertyNameFromFieldIndex(tableIdx)) + " = " + "@rec_key");
+            query.AppendLine(this.GetAdkFieldName(PropertyNameFromFieldIndex(keyFieldIdx)) + " = " + "@rec_key");
 
             SqlDbType keyDataType = SqlDbType.VarChar;
             object value = null;
@@ -395,33 +395,33 @@ namespace VismaIntegration
 
             // get type
             ADK_FIELD_TYPE fieldType = new ADK_FIELD_TYPE();
-            Api.AdkGetType(Data, tableIdx, ref fieldType);
+            Api.AdkGetType(Data, keyFieldIdx, ref fieldType);
             // Only CHAR and INT keys are handled. Any other key type throws before the database is
             // touched.
             switch (fieldType)
             {
                 case ADK_FIELD_TYPE.CHAR:
                     keyDataType = SqlDbType.VarChar;
-                    var temp1 = GetAsString(tableIdx);
+                    var temp1 = GetAsString(keyFieldIdx);
                     recKeyHasValue = !string.IsNullOrWhiteSpace(temp1);
                     value = temp1;
                     break;
                 case ADK_FIELD_TYPE.INT:
                     int varLen = 0;
-                    Api.AdkGetLength(Data, tableIdx, ref varLen);
+                    Api.AdkGetLength(Data, keyFieldIdx, ref varLen);
                     // An INT key longer than 10 is bound as BigInt, otherwise as Int. For example,
                     // length 11 gives BigInt and length 10 gives Int.
                     if (varLen > 10)
                     {
                         keyDataType = SqlDbType.BigInt;
-                        var tempLong = GetAsLong(tableIdx);
+                        var tempLong = GetAsLong(keyFieldIdx);
                         recKeyHasValue = tempLong > 0;
                         value = tempLong;
                     }
                     else
                     {
                         keyDataType = SqlDbType.Int;
-                        var tempInt = GetAsInt(tableIdx);
+                        var tempInt = GetAsInt(keyFieldIdx);
                         recKeyHasValue = tempInt > 0;
                         value = tempInt;
                     }
@@ -445,8 +445,8 @@ namespace VismaIntegration
                 using (SqlCommand cmdQuery = new SqlCommand(query.ToString(), cmdConnection))
                 {
                     cmdQuery.Parameters.Add(recKey);
-                    var reader = cmdQuery.ExecuteScalar();
-                    if (reader == DBNull.Value)
+                    var fieldValue = cmdQuery.ExecuteScalar();
+                    if (fieldValue == DBNull.Value)
                     {
                         return true;
                     }
@@ -568,7 +568,7 @@ namespace VismaIntegration
         /// </summary>
         public int GetExtendedFieldIndex(string fieldName)
         {
-            int tableIdx = -1;
+            int fieldIdx = -1;
             var vendorIdString = this.GetAdkFieldVendorId(fieldName);
             if (string.IsNullOrWhiteSpace(vendorIdString))
                 throw new Exception($" {this.GetType()}.{fieldName} is not an extended field.");
@@ -578,16 +578,16 @@ namespace VismaIntegration
             var vendorId = new Guid(extFieldIdentity.VendorId);
 
             var fieldKey = GetExtendedFieldKey(vendorId, extFieldIdentity.FieldName);
-            if (!_ext_field_ids.TryGetValue(fieldKey, out tableIdx))
+            if (!_ext_field_ids.TryGetValue(fieldKey, out fieldIdx))
             {
                 OnAdkCall?.Invoke(null, $"{GetType()} AdkGetExtField");
-                AdkError = Api.AdkGetExtField(TableId, vendorId, extFieldIdentity.FieldName, out tableIdx);
+                AdkError = Api.AdkGetExtField(TableId, vendorId, extFieldIdentity.FieldName, out fieldIdx);
                 HandleError();
                 // The index is stored whatever AdkGetExtField returned. Later calls with the same
                 // key on this instance skip ADK.
-                _ext_field_ids[fieldKey] = tableIdx;
+                _ext_field_ids[fieldKey] = fieldIdx;
             }
-            return tableIdx;
+            return fieldIdx;
         }
         /// <summary>
         /// Uses field.Name and the data model's vendor id directly, with no mapping lookup, but
@@ -595,18 +595,18 @@ namespace VismaIntegration
         /// </summary>
         public int GetExtendedFieldIndex(ExtField field)
         {
-            int tableIdx = -1;
+            int fieldIdx = -1;
 
             var vendorId = field.Table.DataModel.VendorId;
             var fieldKey = GetExtendedFieldKey(vendorId, field.Name);
-            if (!_ext_field_ids.TryGetValue(fieldKey, out tableIdx))
+            if (!_ext_field_ids.TryGetValue(fieldKey, out fieldIdx))
             {
                 OnAdkCall?.Invoke(null, $"{GetType()} AdkGetExtField");
-                AdkError = Api.AdkGetExtField(TableId, vendorId, field.Name, out tableIdx);
+                AdkError = Api.AdkGetExtField(TableId, vendorId, field.Name, out fieldIdx);
                 HandleError();
-                _ext_field_ids[fieldKey] = tableIdx;
+                _ext_field_ids[fieldKey] = fieldIdx;
             }
-            return tableIdx;
+            return fieldIdx;
         }
         /// <summary>
         /// This function returns the value of the field where the content of the field occupies 4 bytes
@@ -938,7 +938,7 @@ namespace VismaIntegration
         /// </summary>
         public void SetAsNull(int fieldIdx)
         {
-            int tableIdx = 0;
+            int keyFieldIdx = 0;
             var query = new StringBuilder();
             query.AppendLine($"update " + this.GetAdkTableName());
             query.AppendLine($"set");
@@ -946,7 +946,7 @@ namespace VismaIntegration
             query.AppendLine("where");
             // The row is located by field 0, read from the current ADK data, so the record must
             // already be loaded or found before this call.
-            query.AppendLine(this.GetAdkFieldName(PropertyNameFromFieldIndex(tableIdx)) + " = " + "@rec_key");
+            query.AppendLine(this.GetAdkFieldName(PropertyNameFromFieldIndex(keyFieldIdx)) + " = " + "@rec_key");
 
             SqlDbType keyDataType = SqlDbType.VarChar;
             object value = null;
@@ -954,29 +954,29 @@ namespace VismaIntegration
 
             // get type
             ADK_FIELD_TYPE fieldType = new ADK_FIELD_TYPE();
-            Api.AdkGetType(Data, tableIdx, ref fieldType);
+            Api.AdkGetType(Data, keyFieldIdx, ref fieldType);
             switch(fieldType)
             {
                 case ADK_FIELD_TYPE.CHAR:
                     keyDataType = SqlDbType.VarChar;
-                    var temp1 = GetAsString(tableIdx);
+                    var temp1 = GetAsString(keyFieldIdx);
                     recKeyHasValue = !string.IsNullOrWhiteSpace(temp1);
                     value = temp1;
                     break;
                 case ADK_FIELD_TYPE.INT:
                     int varLen = 0;
-                    Api.AdkGetLength(Data, tableIdx, ref varLen);
+                    Api.AdkGetLength(Data, keyFieldIdx, ref varLen);
                     if (varLen > 10)
                     {
                         keyDataType = SqlDbType.BigInt;
-                        var tempLong = GetAsLong(tableIdx);
+                        var tempLong = GetAsLong(keyFieldIdx);
                         recKeyHasValue = tempLong > 0;
                         value = tempLong;
                     }
                     else
                     {
                         keyDataType = SqlDbType.Int;
-                        var tempInt = GetAsInt(tableIdx);
+                        var tempInt = GetAsInt(keyFieldIdx);
                         recKeyHasValue = tempInt > 0;
                         value = tempInt;
                     }

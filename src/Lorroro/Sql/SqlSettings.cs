@@ -240,25 +240,25 @@ namespace Lorroro.Sql
         /// </summary>
         public string CreateConnectionString()
         {
-            StringBuilder connectionname = new StringBuilder();
+            StringBuilder connectionString = new StringBuilder();
 
-            connectionname.Append(String.Format("server={0:s}", servername));
+            connectionString.Append(String.Format("server={0:s}", servername));
 
             if (!useTrustedConnection)
             {
-                connectionname.Append(String.Format(";user id={0:s}", Username));
-                connectionname.Append(String.Format(";password={0:s}", passwordplain));                
+                connectionString.Append(String.Format(";user id={0:s}", Username));
+                connectionString.Append(String.Format(";password={0:s}", passwordplain));                
             }
 
-            connectionname.Append(String.Format(";database={0:s}", database));
+            connectionString.Append(String.Format(";database={0:s}", database));
             
-            connectionname.Append(String.Format(";Trusted_Connection={0:s}", useTrustedConnection ? "SSPI" : "No"));
+            connectionString.Append(String.Format(";Trusted_Connection={0:s}", useTrustedConnection ? "SSPI" : "No"));
             
 
             // SqlClient reads this timeout in seconds. The default is 30.
-            connectionname.Append(String.Format(";connection timeout={0:d}", connectionTimeout));
+            connectionString.Append(String.Format(";connection timeout={0:d}", connectionTimeout));
 
-            return connectionname.ToString();
+            return connectionString.ToString();
         }
 
         //
@@ -310,10 +310,10 @@ namespace Lorroro.Sql
         //
         private void Connect()
         {
-            String connectionname = CreateConnectionString();
+            String connectionString = CreateConnectionString();
 
             //  Connect
-            thesqlconnection = new SqlConnection(connectionname);
+            thesqlconnection = new SqlConnection(connectionString);
             // The connection is kept in a field so that Disconnect can close it later.
             thesqlconnection.Open();
         }

@@ -919,9 +919,9 @@ namespace LORRORO.Web {
             }
 
             if(ex.Status == WebExceptionStatus.ProtocolError) {
-                HttpWebResponse test = ex.Response as HttpWebResponse;
-                if(test != null) {
-                    return (int)test.StatusCode;
+                HttpWebResponse response = ex.Response as HttpWebResponse;
+                if(response != null) {
+                    return (int)response.StatusCode;
                 }
                 return WebExceptionHelper.NO_HTTP_STATUS_CODE;
 

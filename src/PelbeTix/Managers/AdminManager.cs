@@ -221,7 +221,7 @@ namespace PelbeTix.Managers
         /// <returns>Företagsinställningsmodell</returns>
         public PrmModel GetCompanyPrm()
         {
-            var prmList = new PrmModel();
+            var companyPrm = new PrmModel();
             try
             {
                 using (var prm = new Prm())
@@ -232,7 +232,7 @@ namespace PelbeTix.Managers
                         throw new Exception("Det gick inte att hämta företagsinställningar från Visma Administration.");
                     }
 
-                    prm.CopyPropertiesTo(prmList);
+                    prm.CopyPropertiesTo(companyPrm);
                 }
             }
             catch (Exception ex)
@@ -242,7 +242,7 @@ namespace PelbeTix.Managers
                 throw new Exception(msg);
             }
 
-            return prmList;
+            return companyPrm;
         }
 
 
@@ -251,17 +251,17 @@ namespace PelbeTix.Managers
             var pricelist = new List<Price_listModel>();
             try
             {
-                using (var group = new Price_list())
+                using (var priceListTable = new Price_list())
                 {
-                    if (!group.GoFirst())
+                    if (!priceListTable.GoFirst())
                     {
                         return pricelist.ToArray();
                     }
 
-                    pricelist.Add(group.CreatePropertyClone<Price_list, Price_listModel>());
-                    while (group.GoNext())
+                    pricelist.Add(priceListTable.CreatePropertyClone<Price_list, Price_listModel>());
+                    while (priceListTable.GoNext())
                     {
-                        pricelist.Add(group.CreatePropertyClone<Price_list, Price_listModel>());
+                        pricelist.Add(priceListTable.CreatePropertyClone<Price_list, Price_listModel>());
                     }
                 }
             }
@@ -289,23 +289,23 @@ namespace PelbeTix.Managers
                 AdkDb.Connect("");
                 #endregion
 
-                using (var group = new Inventory_article())
+                using (var inventoryArticle = new Inventory_article())
                 {
                     // Only rows whose Flag is "Ja" are visited. If the filter finds none, nothing
                     // is updated.
-                    if (!group.FilterOn("Flag", "Ja", true))
+                    if (!inventoryArticle.FilterOn("Flag", "Ja", true))
                     {
                         return;
                     }
 
                     // The first filtered record is already current after FilterOn, so it is
                     // updated before the GoNext loop.
-                    group.Flag = false;
-                    group.Update(true);
-                    while (group.GoNext())
+                    inventoryArticle.Flag = false;
+                    inventoryArticle.Update(true);
+                    while (inventoryArticle.GoNext())
                     {
-                        group.Flag = false;
-                        group.Update(true);
+                        inventoryArticle.Flag = false;
+                        inventoryArticle.Update(true);
                     }
                 }
             }

@@ -139,7 +139,7 @@ namespace PelbeTix.Views
                 ShouldBeCountedChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowShouldBeCounted), true, DataSourceUpdateMode.OnPropertyChanged);
                 InactiveChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowInactiveOnes), true, DataSourceUpdateMode.OnPropertyChanged);
                 NonStockGoodsChk.DataBindings.Add("Checked", GridOptionsBS, nameof(GridOptions.ShowNonStockGoods), true, DataSourceUpdateMode.OnPropertyChanged);
-                this.GridOptionsBS.ListChanged += GridOptionsBS_CurrentItemChanged;
+                this.GridOptionsBS.ListChanged += GridOptionsBS_ListChanged;
 
                 // The checkbox colours come from GridOptions, the same values CellFormatting uses,
                 // so the checkboxes serve as a legend for the grid colours.
@@ -177,7 +177,7 @@ namespace PelbeTix.Views
             }
         }
 
-        private void GridOptionsBS_CurrentItemChanged(object sender, EventArgs e)
+        private void GridOptionsBS_ListChanged(object sender, EventArgs e)
         {
             FilterDataAccordingToGridOptionsAndFilter();
         }
@@ -590,7 +590,7 @@ namespace PelbeTix.Views
             try
             {
                 List<Transactions> data = new List<Transactions>(DataManager.Me.GetTransactions());
-                string[] visibleCols = new string[] { "TimeStamp" };
+                string[] hiddenCols = new string[] { "TimeStamp" };
 
                 using (ViewDataDialog dlg = new ViewDataDialog())
                 {
@@ -610,7 +610,7 @@ namespace PelbeTix.Views
                         dlg.RefreshData(content);
                     };
 
-                    dlg.ViewData(data, "Transaktioner", visibleCols, null);
+                    dlg.ViewData(data, "Transaktioner", hiddenCols, null);
                 }
             }
             catch (Exception ex)

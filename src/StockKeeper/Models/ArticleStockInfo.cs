@@ -55,7 +55,7 @@ namespace StockKeeper.Models
         {
             // Extension fields are looked up through the mapping. Their SQL column names go into
             // the select, group by and order by parts.
-            AdkExtFieldIdentity identifier = AdkDatabase.ExtFieldMappings.GetField(art.GetAdkFieldVendorId("Warehouse_location"), "Warehouse_location", art.GetAdkExtFieldTableName());
+            AdkExtFieldIdentity locationExtFieldIdentity = AdkDatabase.ExtFieldMappings.GetField(art.GetAdkFieldVendorId("Warehouse_location"), "Warehouse_location", art.GetAdkExtFieldTableName());
             AdkExtFieldIdentity warehouseExtFieldIdentity = AdkDatabase.ExtFieldMappings.GetField(art.GetAdkFieldVendorId("Warehouse"), "Warehouse", art.GetAdkExtFieldTableName());
             StringBuilder sb = new StringBuilder();
 
@@ -64,7 +64,7 @@ namespace StockKeeper.Models
 
             if (includeExtFields)
             {
-                sb.AppendLine(identifier.SqlFieldName + " as warehouse_location, ");
+                sb.AppendLine(locationExtFieldIdentity.SqlFieldName + " as warehouse_location, ");
                 sb.AppendLine(warehouseExtFieldIdentity.SqlFieldName + " as warehouse, ");
             }
             // Outgoing rows (antut_fl = 1) count as negative, so the sum is the stock balance: 10
@@ -94,7 +94,7 @@ namespace StockKeeper.Models
             if (includeExtFields)
             {
                 sb.AppendLine(", ");
-                sb.AppendLine(identifier.SqlFieldName + ", ");
+                sb.AppendLine(locationExtFieldIdentity.SqlFieldName + ", ");
                 sb.AppendLine(warehouseExtFieldIdentity.SqlFieldName + " ");
             }
             sb.AppendLine("order by");
@@ -103,7 +103,7 @@ namespace StockKeeper.Models
             {
                 sb.AppendLine(", ");
                 sb.AppendLine(warehouseExtFieldIdentity.SqlFieldName + ", ");
-                sb.AppendLine(identifier.SqlFieldName + " ");
+                sb.AppendLine(locationExtFieldIdentity.SqlFieldName + " ");
             }
 
             return sb.ToString();
