@@ -175,7 +175,7 @@ namespace Lorroro.Sql
                 // Returns the first entry as a new object, or null when the list is empty. The
                 // current instance is not changed.
                 if (list != null && list.Count > 0)
-                    return (list[0] as SqlSettings);
+                    return list[0];
             }
 
             return null;

@@ -427,7 +427,7 @@ namespace PelbeTix.Managers
 
 
 
-                var dt = AdkDb.GetSqlConnection(false).GetAsTable(sql.ToString());
+                var dt = AdkDb.GetSqlConnection(false).GetAsTable(sql);
                 for (var i = 0; i < dt.Rows.Count; i++)
                 {
                     var row = dt.Rows[i];

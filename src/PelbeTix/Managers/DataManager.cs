@@ -623,8 +623,6 @@ namespace PelbeTix.Managers
                     var articles = sqliteControllerTemporary.Db.Table<Article>().ToList();
 
                     LogCenter.Logger.Info("Jämför vad som finns i lager och vad som prineriots för att skapa transaktioner som kan korrigera lagret");
-                    ImportTransactionEventArgs importEventArgs = new ImportTransactionEventArgs();
-                    importEventArgs.Count = transes.Count();
                     foreach (var art in articles)
                     {
                         // The whole StockInfoItem table is read again for each article and

@@ -807,7 +807,7 @@ namespace PelbeTix.Views
                 if (!AppPreferences.Me.UseConfigBucket.HasValue || !AppPreferences.Me.UseConfigBucket.Value)
                 {
                     var result = MessageBox.Show("Vill du använda ConfigBucket för att underlätta överföring av inventeringen?", "Bekräfta", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    AppPreferences.Me.UseConfigBucket = (result == DialogResult.Yes) ? true : false;
+                    AppPreferences.Me.UseConfigBucket = (result == DialogResult.Yes);
                     AppPreferences.Me.Save();
                 }
 

@@ -114,7 +114,7 @@ namespace VismaIntegration.StructClasses
 		{
 		    // Returns the result of the helper, which fills this instance from the row's columns
 		    // using prefix.
-		    return Pr_template_DataRowAssignmentHelper.Populate((Pr_template)this, dr, prefix);
+		    return Pr_template_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}

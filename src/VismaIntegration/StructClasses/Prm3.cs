@@ -32,7 +32,7 @@ namespace VismaIntegration.StructClasses
 		{
 		    // The helper fills the fields from dr, with prefix put in front of each column name it
 		    // reads.
-		    return Prm3_DataRowAssignmentHelper.Populate((Prm3)this, dr, prefix);
+		    return Prm3_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}

@@ -100,7 +100,7 @@ namespace VismaIntegration.StructClasses
 		/// </summary>
 		public override AdkBaseStructClass PopulateFromDataRow(System.Data.DataRow dr, string prefix = "")
 		{
-		    return Profit_centre_DataRowAssignmentHelper.Populate((Profit_centre)this, dr, prefix);
+		    return Profit_centre_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}

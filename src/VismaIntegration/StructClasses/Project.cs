@@ -516,9 +516,9 @@ namespace VismaIntegration.StructClasses
 
 		public override AdkBaseStructClass PopulateFromDataRow(System.Data.DataRow dr, string prefix = "")
 		{
-		    // Sends this instance, typed as Project, to the helper that reads each mapped column
+		    // Sends this instance to the helper that reads each mapped column
 		    // from dr, using prefix.
-		    return Project_DataRowAssignmentHelper.Populate((Project)this, dr, prefix);
+		    return Project_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}

@@ -143,9 +143,8 @@ namespace VismaIntegration.StructClasses
 
 		public override AdkBaseStructClass PopulateFromDataRow(System.Data.DataRow dr, string prefix = "")
 		{
-		    // Casts this to Seller for the typed helper, which reads columns named with prefix
-		    // followed by the field name.
-		    return Seller_DataRowAssignmentHelper.Populate((Seller)this, dr, prefix);
+		    // The typed helper reads columns named with prefix followed by the field name.
+		    return Seller_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}

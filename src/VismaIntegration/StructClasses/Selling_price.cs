@@ -202,7 +202,7 @@ namespace VismaIntegration.StructClasses
 		{
 		    // Fills this price row from dr through its typed helper, using the given column
 		    // prefix.
-		    return Selling_price_DataRowAssignmentHelper.Populate((Selling_price)this, dr, prefix);
+		    return Selling_price_DataRowAssignmentHelper.Populate(this, dr, prefix);
 		}
         
 	}
