@@ -19,11 +19,10 @@ namespace LORRORO.Web {
     /// </summary>
     public class LORRORORestClient {
         /// <summary>
-        /// The HttpClient is static, so every instance of this class and its subclasses sends
-        /// through one client with one set of DefaultRequestHeaders. Each call therefore rebuilds
-        /// those headers from this instance's UserAgent and Token before sending.
+        /// Each instance has its own HttpClient, so its DefaultRequestHeaders carry only this
+        /// instance's UserAgent and Token, which each call rebuilds before sending.
         /// </summary>
-        protected static HttpClient client = new HttpClient();
+        protected HttpClient client = new HttpClient();
         /// <summary>
         /// Carries no default headers, so a download from a full URL sends none of the API headers.
         /// </summary>
@@ -74,9 +73,9 @@ namespace LORRORO.Web {
         }
 
         /// <summary>
-        /// Clear comes first because the headers live on the shared static client. Without it, each
-        /// Add would stack a second User-Agent or Authorization value left by an earlier call or by
-        /// another instance's token. This must run before every send.
+        /// Clear comes first because the headers live on the client. Without it, each Add would
+        /// stack a second User-Agent or Authorization value left by an earlier call. This must run
+        /// before every send.
         /// </summary>
         protected virtual void RefreshHeaders() {
             client.DefaultRequestHeaders.Clear();
