@@ -8,6 +8,7 @@ using System.Text;
 using System.IO;
 using System.Data;
 using System.Linq;
+using System.Security.Cryptography;
 
 namespace Lorroro.Sql
 {
@@ -111,6 +112,31 @@ namespace Lorroro.Sql
         {
             get { return passwordplain; }
             set { passwordplain = value; }
+        }
+        /// <summary>
+        /// Keeps the plain password out of the saved file. A Password element in an older file is
+        /// still read.
+        /// </summary>
+        public bool ShouldSerializePassword()
+        {
+            return false;
+        }
+        /// <summary>
+        /// What SaveSettings writes in place of Password: the password encrypted for the current
+        /// user (DPAPI), as base64. Setting it, as LoadFromFile does, decrypts it into Password.
+        /// </summary>
+        public string PasswordEncrypted
+        {
+            get
+            {
+                passwordencrypted = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(passwordplain ?? String.Empty), null, DataProtectionScope.CurrentUser));
+                return passwordencrypted;
+            }
+            set
+            {
+                passwordencrypted = value;
+                passwordplain = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
+            }
         }
         public int ConnectionTimeout
         {
