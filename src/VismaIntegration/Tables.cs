@@ -477,7 +477,7 @@ namespace VismaIntegration
         [AdkFieldLength(1)]
         [AdkAlias("SkrivFlj")]
         [AdkLabelText("Följesedel|Följ")]
-        public bool Write_invoice
+        public bool Write_delivery_note
         {
             get { return GetAsBool(10); }
         }
@@ -488,7 +488,7 @@ namespace VismaIntegration
         [AdkFieldLength(1)]
         [AdkAlias("SkrivFkt")]
         [AdkLabelText("Faktura|Fakt")]
-        public bool Write_delivery_note
+        public bool Write_invoice
         {
             get { return GetAsBool(11); }
         }

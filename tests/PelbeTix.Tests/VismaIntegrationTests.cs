@@ -178,6 +178,34 @@ namespace PelbeTix.Tests
         }
 
         [Fact]
+        public void PackagePrintFlagsAndCurrencyRatesNameTheirOwnColumns()
+        {
+            InCompany("Lagerbolaget", db =>
+            {
+                using (var parcel = new Article_parcel())
+                {
+                    var sql = parcel.GetSqlSelectStatement<Article_parcel>();
+                    Assert.Contains("SKRIV_FKT as [Write_invoice]", sql);
+                    Assert.Contains("SKRIV_FLJ as [Write_delivery_note]", sql);
+                }
+            });
+            Assert.Equal("Faktura", new VIS.Article_parcel().GetAdkLabelText("Write_invoice"));
+            Assert.Equal(new[] { "KOEP", "SAELJ" }, new[] { "Buy", "Sell" }.Select(p => new VIS.Currency().GetAdkFieldName(p)));
+        }
+
+        [Fact]
+        public void SqlSettingsSaveThePasswordOnlyEncryptedAndReadOlderFiles()
+        {
+            var file = Path.Combine(_fx.WorkFolder, "sql-" + Guid.NewGuid().ToString("N") + ".xml");
+            new Lorroro.Sql.SqlSettings { Servername = "db1", Password = "hemligt1" }.SaveSettings(file);
+            Assert.DoesNotContain("hemligt1", File.ReadAllText(file));
+            Assert.Equal("hemligt1", ((Lorroro.Sql.SqlSettings)new Lorroro.Sql.SqlSettings().LoadFromFile(file)).Password);
+
+            File.WriteAllText(file, "<ArrayOfSqlSettings><SqlSettings><Password>gammalt</Password></SqlSettings></ArrayOfSqlSettings>");
+            Assert.Equal("gammalt", ((Lorroro.Sql.SqlSettings)new Lorroro.Sql.SqlSettings().LoadFromFile(file)).Password);
+        }
+
+        [Fact]
         public void CommandLineTakesKeysAndTheRestAsCompanyFolder()
         {
             var cl = AdkCommandLine.Parse(new[] { "/u", "kalle", "/install", "/ftg", "/data/Mitt", "Företag" });

@@ -228,17 +228,15 @@ namespace VismaIntegration.StructClasses
         }
 
         /// <summary>
-        /// Maps to field SKRIV_FLJ.
+        /// Maps to field SKRIV_FKT.
         /// </summary>
-        [ADK.AdkFieldName("SKRIV_FLJ")]
+        [ADK.AdkFieldName("SKRIV_FKT")]
         [ADK.AdkTableName("Artpaket")]
         [ADK.AdkFieldLength(1)]
-        [ADK.AdkAlias("SkrivFlj")]
-        [ADK.AdkLabelText("Följesedel|Följ")]
+        [ADK.AdkAlias("SkrivFkt")]
+        [ADK.AdkLabelText("Faktura|Fakt")]
         public bool Write_invoice
         {
-            // Write_invoice maps to SKRIV_FLJ, whose label reads Följesedel. Go by the field
-            // attribute, not the property name, when matching columns.
             get { return _write_invoice; }
             set
             {
@@ -249,17 +247,15 @@ namespace VismaIntegration.StructClasses
         }
 
         /// <summary>
-        /// Maps to field SKRIV_FKT.
+        /// Maps to field SKRIV_FLJ.
         /// </summary>
-        [ADK.AdkFieldName("SKRIV_FKT")]
+        [ADK.AdkFieldName("SKRIV_FLJ")]
         [ADK.AdkTableName("Artpaket")]
         [ADK.AdkFieldLength(1)]
-        [ADK.AdkAlias("SkrivFkt")]
-        [ADK.AdkLabelText("Faktura|Fakt")]
+        [ADK.AdkAlias("SkrivFlj")]
+        [ADK.AdkLabelText("Följesedel|Följ")]
         public bool Write_delivery_note
         {
-            // Write_delivery_note maps to SKRIV_FKT, whose label reads Faktura. The column
-            // attribute decides which field is read and written.
             get { return _write_delivery_note; }
             set
             {

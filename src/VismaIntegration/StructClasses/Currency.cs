@@ -81,7 +81,7 @@ namespace VismaIntegration.StructClasses {
         /// Length 12 with 6 decimals is metadata for the column. The decimal property itself keeps
         /// any scale it is given.
         /// </summary>
-        [AdkFieldName("KOEP")]
+        [AdkFieldName("SAELJ")]
         [AdkTableName("Valutk")]
         [AdkFieldLength(12)]
         [AdkFieldDecimals(6)]
@@ -97,7 +97,7 @@ namespace VismaIntegration.StructClasses {
             }
         }
 
-        [AdkFieldName("SAELJ")]
+        [AdkFieldName("KOEP")]
         [AdkTableName("Valutk")]
         [AdkFieldLength(12)]
         [AdkFieldDecimals(6)]
