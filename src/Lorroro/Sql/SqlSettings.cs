@@ -127,16 +127,8 @@ namespace Lorroro.Sql
         /// </summary>
         public string PasswordEncrypted
         {
-            get
-            {
-                passwordencrypted = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(passwordplain ?? String.Empty), null, DataProtectionScope.CurrentUser));
-                return passwordencrypted;
-            }
-            set
-            {
-                passwordencrypted = value;
-                passwordplain = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
-            }
+            get { return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(passwordplain ?? String.Empty), null, DataProtectionScope.CurrentUser)); }
+            set { passwordplain = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser)); }
         }
         public int ConnectionTimeout
         {
